@@ -347,7 +347,7 @@ internal static unsafe ulong ConvertMultiByteToWideCount(sbyte* _str, ulong _cou
 }
 
 
-internal static unsafe string ToManagedString(std.NativeString* _from_obj)
+internal static unsafe string ToManagedString(std.StdString* _from_obj)
 {
 	var _Size = GetNativeStringLength(_from_obj);
 	return MarshalToString(GetNativeStringData(_from_obj), _Size);
@@ -381,14 +381,14 @@ internal static unsafe void MapCameraIntrinsics(Galberio.CameraIntrinsics* sourc
 internal static unsafe void MapCameraState(Galberio.CameraState* source, Galberio.NET.CameraState target)
 {
 	// Native booleans are read as one byte; any nonzero value is true.
-	target.Available = *(byte*)AvailableValue(StateAvailable(source)) != 0;
-	target.Connected = *(byte*)ConnectedValue(StateConnected(source)) != 0;
-	target.Live = *(byte*)LiveValue(StateLive(source)) != 0;
-	target.Temperature.DMD = *DmdValue(TemperatureDmd(StateTemperature(source)));
-	target.Temperature.General = *GeneralValue(TemperatureGeneral(StateTemperature(source)));
-	target.Temperature.LED = *LedValue(TemperatureLed(StateTemperature(source)));
-	target.Temperature.Lens = *LensValue(TemperatureLens(StateTemperature(source)));
-	target.Temperature.PCB = *PcbValue(TemperaturePcb(StateTemperature(source)));
+	target.Available = *(byte*)AvailableValue(CameraStateAvailable(source)) != 0;
+	target.Connected = *(byte*)ConnectedValue(CameraStateConnected(source)) != 0;
+	target.Live = *(byte*)LiveValue(CameraStateLive(source)) != 0;
+	target.Temperature.DMD = *DmdTemperatureValue(TemperatureDmd(CameraStateTemperature(source)));
+	target.Temperature.General = *GeneralTemperatureValue(TemperatureGeneral(CameraStateTemperature(source)));
+	target.Temperature.LED = *LedTemperatureValue(TemperatureLed(CameraStateTemperature(source)));
+	target.Temperature.Lens = *LensTemperatureValue(TemperatureLens(CameraStateTemperature(source)));
+	target.Temperature.PCB = *PcbTemperatureValue(TemperaturePcb(CameraStateTemperature(source)));
 }
 
 
@@ -461,22 +461,22 @@ internal static unsafe void DestroyDeviceCloud(Galberio.DeviceCloud* a)
 /// </summary>
 internal static unsafe void MapFrameInfo(Galberio.FrameInfo* source, Galberio.NET.FrameInfo target)
 {
-	target.SoftwareVersion.GalberioAPI.Comments = ToManagedString(GalberioApiCommentsValue(GalberioApiComments(SoftwareVersionGalberioApi(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioAPI.FileDescription = ToManagedString(GalberioApiFileDescriptionValue(GalberioApiFileDescription(SoftwareVersionGalberioApi(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioAPI.FileVersion = ToManagedString(GalberioApiFileVersionValue(GalberioApiFileVersion(SoftwareVersionGalberioApi(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioAPI.ProductVersion = ToManagedString(GalberioApiProductVersionValue(GalberioApiProductVersion(SoftwareVersionGalberioApi(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioCameraFile.Comments = ToManagedString(GalberioCameraFileCommentsValue(GalberioCameraFileComments(SoftwareVersionGalberioCameraFile(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioCameraFile.FileDescription = ToManagedString(GalberioCameraFileFileDescriptionValue(GalberioCameraFileFileDescription(SoftwareVersionGalberioCameraFile(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioCameraFile.FileVersion = ToManagedString(GalberioCameraFileFileVersionValue(GalberioCameraFileFileVersion(SoftwareVersionGalberioCameraFile(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioCameraFile.ProductVersion = ToManagedString(GalberioCameraFileProductVersionValue(GalberioCameraFileProductVersion(SoftwareVersionGalberioCameraFile(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioCameraToshibaTeli.Comments = ToManagedString(GalberioCameraToshibaTeliCommentsValue(GalberioCameraToshibaTeliComments(SoftwareVersionGalberioCameraToshibaTeli(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioCameraToshibaTeli.FileDescription = ToManagedString(GalberioCameraToshibaTeliFileDescriptionValue(GalberioCameraToshibaTeliFileDescription(SoftwareVersionGalberioCameraToshibaTeli(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioCameraToshibaTeli.FileVersion = ToManagedString(GalberioCameraToshibaTeliFileVersionValue(GalberioCameraToshibaTeliFileVersion(SoftwareVersionGalberioCameraToshibaTeli(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioCameraToshibaTeli.ProductVersion = ToManagedString(GalberioCameraToshibaTeliProductVersionValue(GalberioCameraToshibaTeliProductVersion(SoftwareVersionGalberioCameraToshibaTeli(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioStudio.Comments = ToManagedString(GalberioStudioCommentsValue(GalberioStudioComments(SoftwareVersionGalberioStudio(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioStudio.FileDescription = ToManagedString(GalberioStudioFileDescriptionValue(GalberioStudioFileDescription(SoftwareVersionGalberioStudio(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioStudio.FileVersion = ToManagedString(GalberioStudioFileVersionValue(GalberioStudioFileVersion(SoftwareVersionGalberioStudio(FrameInfoSoftwareVersion(source)))));
-	target.SoftwareVersion.GalberioStudio.ProductVersion = ToManagedString(GalberioStudioProductVersionValue(GalberioStudioProductVersion(SoftwareVersionGalberioStudio(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioAPI.Comments = ToManagedString(ApiCommentsValue(ApiComments(SoftwareVersionApi(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioAPI.FileDescription = ToManagedString(ApiFileDescriptionValue(ApiFileDescription(SoftwareVersionApi(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioAPI.FileVersion = ToManagedString(ApiFileVersionValue(ApiFileVersion(SoftwareVersionApi(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioAPI.ProductVersion = ToManagedString(ApiProductVersionValue(ApiProductVersion(SoftwareVersionApi(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioCameraFile.Comments = ToManagedString(CameraFileCommentsValue(CameraFileComments(SoftwareVersionCameraFile(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioCameraFile.FileDescription = ToManagedString(CameraFileFileDescriptionValue(CameraFileFileDescription(SoftwareVersionCameraFile(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioCameraFile.FileVersion = ToManagedString(CameraFileFileVersionValue(CameraFileFileVersion(SoftwareVersionCameraFile(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioCameraFile.ProductVersion = ToManagedString(CameraFileProductVersionValue(CameraFileProductVersion(SoftwareVersionCameraFile(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioCameraToshibaTeli.Comments = ToManagedString(ToshibaTeliCommentsValue(ToshibaTeliComments(SoftwareVersionToshibaTeli(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioCameraToshibaTeli.FileDescription = ToManagedString(ToshibaTeliFileDescriptionValue(ToshibaTeliFileDescription(SoftwareVersionToshibaTeli(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioCameraToshibaTeli.FileVersion = ToManagedString(ToshibaTeliFileVersionValue(ToshibaTeliFileVersion(SoftwareVersionToshibaTeli(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioCameraToshibaTeli.ProductVersion = ToManagedString(ToshibaTeliProductVersionValue(ToshibaTeliProductVersion(SoftwareVersionToshibaTeli(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioStudio.Comments = ToManagedString(StudioCommentsValue(StudioComments(SoftwareVersionStudio(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioStudio.FileDescription = ToManagedString(StudioFileDescriptionValue(StudioFileDescription(SoftwareVersionStudio(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioStudio.FileVersion = ToManagedString(StudioFileVersionValue(StudioFileVersion(SoftwareVersionStudio(FrameInfoSoftwareVersion(source)))));
+	target.SoftwareVersion.GalberioStudio.ProductVersion = ToManagedString(StudioProductVersionValue(StudioProductVersion(SoftwareVersionStudio(FrameInfoSoftwareVersion(source)))));
 	target.TimeStamp = ToManagedTimeStamp(*TimeStampValue(FrameInfoTimeStamp(source)));
 }
 
@@ -565,14 +565,14 @@ internal static unsafe void* DeleteSerialNumber(Galberio.SerialNumber* a, uint _
 
 internal static unsafe Galberio.SerialNumber* AssignSerialNumber(Galberio.SerialNumber* a, Galberio.SerialNumber* A_0)
 {
-	AssignNativeString((std.NativeString*)a, (std.NativeString*)A_0);
+	AssignNativeString((std.StdString*)a, (std.StdString*)A_0);
 	return a;
 }
 
 
 internal static unsafe void DestroySerialNumber(Galberio.SerialNumber* a)
 {
-	DestroyNativeString((std.NativeString*)a);
+	DestroyNativeString((std.StdString*)a);
 }
 
 
@@ -695,9 +695,9 @@ internal static unsafe Galberio.Frame* InsertFrame(FrameVector* a, Galberio.Fram
 {
 	if (IsHvNonEmpty(a))
 	{
-		return EmplaceFrame(a, ForwardFramePointer(b));
+		return EmplaceFrame(a, GetFrameValue(b));
 	}
-	var _Val = ForwardFramePointer(b);
+	var _Val = GetFrameValue(b);
 	var _Next = *(long*)FrameVectorLastSlot((std.FrameVectorStorage*)a);
 	return EmplaceFrameReallocate(a, _Next, _Val);
 }
@@ -708,8 +708,8 @@ internal static unsafe Galberio.Frame* InsertFrame(FrameVector* a, Galberio.Fram
 /// </summary>
 internal static unsafe Galberio.Frame* EmplaceFrame(FrameVector* a, Galberio.Frame* b)
 {
-	var _Val = ForwardFramePointer(b);
-	var _Target = ReturnFramePointer(*FrameVectorLastSlot((std.FrameVectorStorage*)a));
+	var _Val = GetFrameValue(b);
+	var _Target = GetFramePointer(*FrameVectorLastSlot((std.FrameVectorStorage*)a));
 	PlaceFrameCopy(GetIiProxy((std.FrameVectorStorage*)a), _Target, _Val);
 	var _Last = *(long*)FrameVectorLastSlot((std.FrameVectorStorage*)a);
 	var _First = *(long*)FrameVectorLastSlot((std.FrameVectorStorage*)a);
@@ -736,7 +736,7 @@ internal static unsafe Galberio.Settings* InsertSettings(SettingsVector* a, Galb
 internal static unsafe Galberio.Settings* EmplaceSettings(SettingsVector* a, Galberio.Settings* b)
 {
 	var _Val = ForwardSettingsPointer(b);
-	var _Target = ReturnSettingsPointer(*SettingsVectorLastSlot((std.SettingsVectorStorage*)a));
+	var _Target = GetSettingsPointer(*SettingsVectorLastSlot((std.SettingsVectorStorage*)a));
 	PlaceSettingsCopy(GetIgProxy((std.SettingsVectorStorage*)a), _Target, _Val);
 	var _Last = *(long*)SettingsVectorLastSlot((std.SettingsVectorStorage*)a);
 	var _First = *(long*)SettingsVectorLastSlot((std.SettingsVectorStorage*)a);
@@ -878,7 +878,7 @@ internal static unsafe bool IsHvNonEmpty(FrameVector* a)
 {
 	// True when the end of storage differs from the last used slot, i.e. there is room for one
 	// more element without reallocating.
-	return *(long*)FrameVectorMyEnd((std.FrameVectorStorage*)a) != *(long*)FrameVectorMyLast((std.FrameVectorStorage*)a);
+	return *(long*)FrameVectorMyEnd((std.FrameVectorStorage*)a) != *(long*)FrameVectorLastSlot((std.FrameVectorStorage*)a);
 }
 
 
@@ -892,14 +892,14 @@ internal static unsafe FrameVector* ClearHv(FrameVector* a)
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static unsafe bool IsHwNonEmpty(SettingsVector* a)
 {
-	return *(long*)SettingsVectorMyEnd((std.SettingsVectorStorage*)a) != *(long*)SettingsVectorMyLast((std.SettingsVectorStorage*)a);
+	return *(long*)SettingsVectorMyEnd((std.SettingsVectorStorage*)a) != *(long*)SettingsVectorLastSlot((std.SettingsVectorStorage*)a);
 }
 
 
 internal static unsafe ulong CountHwElements(SettingsVector* a)
 {
 	// Byte span divided by the 112-byte element size: 336 bytes give 3 elements.
-	return (ulong)((*(long*)SettingsVectorMyLast((std.SettingsVectorStorage*)a) - *(long*)SettingsVectorMyFirst((std.SettingsVectorStorage*)a)) / 112);
+	return (ulong)((*(long*)SettingsVectorLastSlot((std.SettingsVectorStorage*)a) - *(long*)SettingsVectorMyFirst((std.SettingsVectorStorage*)a)) / 112);
 }
 
 
@@ -920,9 +920,9 @@ internal static unsafe Galberio.HandEye.CalibrationInput* InsertCalibrationInput
 {
 	if (HasCalibrationInputCapacity(a))
 	{
-		return EmplaceCalibrationInput(a, PassCalibrationInputPointer(b));
+		return EmplaceCalibrationInput(a, GetCalibrationInputValue(b));
 	}
-	var _Val = PassCalibrationInputPointer(b);
+	var _Val = GetCalibrationInputValue(b);
 	var _Next = *(long*)CalibrationInputVectorLastSlot((std.CalibrationInputVectorStorage*)a);
 	return EmplaceCalibrationInputReallocate(a, _Next, _Val);
 }
@@ -930,8 +930,8 @@ internal static unsafe Galberio.HandEye.CalibrationInput* InsertCalibrationInput
 
 internal static unsafe Galberio.HandEye.CalibrationInput* EmplaceCalibrationInput(CalibrationInputVector* a, Galberio.HandEye.CalibrationInput* b)
 {
-	var _Val = PassCalibrationInputPointer(b);
-	var _Target = ReturnCalibrationInputPointer(*CalibrationInputVectorLastSlot((std.CalibrationInputVectorStorage*)a));
+	var _Val = GetCalibrationInputValue(b);
+	var _Target = GetCalibrationInputPointer(*CalibrationInputVectorLastSlot((std.CalibrationInputVectorStorage*)a));
 	PlaceCalibrationInputCopy(GetCalibrationInputAllocator((std.CalibrationInputVectorStorage*)a), _Target, _Val);
 	var _Last = *(long*)CalibrationInputVectorLastSlot((std.CalibrationInputVectorStorage*)a);
 	var _First = *(long*)CalibrationInputVectorLastSlot((std.CalibrationInputVectorStorage*)a);

@@ -1,4 +1,4 @@
-internal class Module1 {
+internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsProgressCallbackValid(Galberio.NET.ProgressCallbackProxy* _Arg)
     {
@@ -219,7 +219,7 @@ internal class Module1 {
     /// set, and every caller in this class passes 0, so the memory is never freed here.
     /// </summary>
     internal static unsafe void* DestroySettings(Galberio.Settings* settings, uint flags) {
-        dqz(settings);
+        DestroySettings(settings);
         if ((flags & 0x1) != 0)
         {
             delete((void*)settings, 112);
@@ -234,7 +234,7 @@ internal class Module1 {
 
     internal static unsafe Galberio.NET.ProgressCallbackProxy* AssignProgressCallback(Galberio.NET.ProgressCallbackProxy* self, Galberio.NET.ProgressCallbackProxy* other)
     {
-      CopyProgressHandle((ic*)self, (ic*)other);
+      CopyProgressHandle((ProgressCallbackHandle*)self, (ProgressCallbackHandle*)other);
       return self;
     }
 
@@ -265,7 +265,7 @@ internal class Module1 {
         // attempted.
         if (_Newcapacity > cyt(vector))
           cys();
-        std.nq* _Newvec = AllocateFrameArray(GetNlFromNn((std.nn*)vector), _Newcapacity);
+        std.nq* _Newvec = AllocateFrameArray(GetVectorProxyBase((std.nn*)vector), _Newcapacity);
         *(long*)csk((std.nn*)vector) = (long)_Newvec;
         *(long*)csj((std.nn*)vector) = *(long*)csk((std.nn*)vector);
         *(long*)csi((std.nn*)vector) = *(long*)csk((std.nn*)vector) + (long)_Newcapacity * 8L;
@@ -275,7 +275,7 @@ internal class Module1 {
     }
 
     internal static unsafe std.nq* AllocateFrameArray(std.nl* allocator, ulong _Count) {
-      std.nq* result = (std.nq*)AllocateRawBytes(ComputeByteSize(_Count));
+      std.nq* result = (std.nq*)AllocateBytes(ComputeByteSize(_Count));
       return result;
     }
 
@@ -377,7 +377,7 @@ internal class Module1 {
 
     internal static unsafe std.nq* CopyFrameRange(std.nk* vector, Galberio.Frame* _First, Galberio.Frame* _Last, std.nq* _Dest)
     {
-	    std.nq* _Result = dad(_First, _Last, _Dest, GetNlFromNn((std.nn*)vector));
+	    std.nq* _Result = dad(_First, _Last, _Dest, GetVectorProxyBase((std.nn*)vector));
 	    return (_Result);
     }
 
@@ -512,7 +512,7 @@ internal class Module1 {
         _Unnamed0 = GetFrameValue(source);
     	// Builds a new Frame in the caller's storage at _Ptr by copying from source; the size
     	// passed to PlacementNew must match the Frame layout.
-    	dqj((Galberio.Frame*)PlacementNew(16, (void*)_Ptr), _Unnamed0);
+    	ConstructFrame((Galberio.Frame*)PlacementNew(16, (void*)_Ptr), _Unnamed0);
     }
 
     internal static unsafe Galberio.HandEye.CalibrationInput* GetCalibrationInputCopy(Galberio.HandEye.CalibrationInput* _Arg)
@@ -571,7 +571,7 @@ internal class Module1 {
     {
     	Galberio.Frame* _Unnamed0;
 
-        _Unnamed0 = ForwardFramePointer(frame);
+        _Unnamed0 = GetFrameValue(frame);
     	// Each vector element is a single 8-byte slot that holds the frame's address.
     	AssignFrameVectorElement((std.nq*)PlacementNew(8, (void*)_Ptr), _Unnamed0);
     }
@@ -580,7 +580,7 @@ internal class Module1 {
     {
     	Galberio.Frame* _Unnamed0;
 
-        _Unnamed0 = ForwardFramePointer(_Val);
+        _Unnamed0 = GetFrameValue(_Val);
     	*(long*)element = (long)GetFrameVectorValue(_Unnamed0);
     	return (element);
     }
@@ -704,7 +704,7 @@ internal class Module1 {
     }
 
     internal static unsafe void DestroyDequeIteratorBase(std.so* iterator) {
-      bvv((std._Iterator_base12*)iterator);
+      DestroyIteratorBase((std._Iterator_base12*)iterator);
     }
 
     internal static unsafe std.sm* GetDequeMapPointer(std.sp* deque) {
@@ -720,7 +720,7 @@ internal class Module1 {
     internal static unsafe void DeallocateDequeMap(std.sq* allocator, std.exception_ptr** _Ptr, ulong _Count) {
       // The map holds pointers, so 8 bytes are released per entry, the same size ComputeByteSize
       // used to allocate them.
-      cos((void*)_Ptr, _Count * 8UL);
+      delete((void*)_Ptr, _Count * 8UL);
     }
 
     internal static unsafe void SwapDequeContainers(std.sl* deque, std.sl* _Right) {
@@ -748,14 +748,14 @@ internal class Module1 {
     }
 
     internal static unsafe std.exception_ptr* AllocateDequeMapBlocks(std.sm* allocator, ulong _Count) {
-      std.exception_ptr* result = (std.exception_ptr*)AllocateRawBytes(ComputeMaxCountBytes16(_Count));
+      std.exception_ptr* result = (std.exception_ptr*)AllocateBytes(ComputeMaxCountBytes16(_Count));
       return result;
     }
 
     internal static unsafe void DeallocateDequeBlocks(std.sm* allocator, std.exception_ptr* _Ptr, ulong _Count) {
       // The byte count must match the 16-byte element size used when these blocks were allocated,
       // so for 4 elements 64 bytes are released.
-      cos((void*)_Ptr, _Count * 16UL);
+      delete((void*)_Ptr, _Count * 16UL);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -775,7 +775,7 @@ internal class Module1 {
     }
 
     internal static unsafe std.exception_ptr** AllocateDequeMap(std.sq* allocator, ulong _Count) {
-      std.exception_ptr** result = (std.exception_ptr**)AllocateRawBytes(ComputeByteSize(_Count));
+      std.exception_ptr** result = (std.exception_ptr**)AllocateBytes(ComputeByteSize(_Count));
       return result;
     }
 

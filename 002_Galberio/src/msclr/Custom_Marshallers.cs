@@ -23,7 +23,7 @@ namespace msclr
             {
                 // Unlike UnmanagedString, the pointer is neither checked nor cleared here, so
                 // calling Dispose twice passes the same pointer to the free call again.
-                Module1.FreeNativeMemory((void*)_ptr);
+                Module1.DeleteArray((void*)_ptr);
             }
 
             protected virtual void Dispose(bool disposing)

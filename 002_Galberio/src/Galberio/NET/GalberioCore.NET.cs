@@ -248,19 +248,19 @@ public unsafe Galberio.ComputeDevice* GetNativePtr()
 		/// </summary>
 		public unsafe System.Boolean Empty
 		{
-			get { return Module1.IsPointCloudEmpty(m_pClass); }
+			get { return Module1.PointCloudIsEmpty(m_pClass); }
 		}
 		public unsafe System.UInt64 Width
 		{
-			get { return Module1.GetPointCloudWidth(m_pClass); }
+			get { return Module1.PointCloudWidth(m_pClass); }
 		}
 		public unsafe System.UInt64 Height
 		{
-			get { return Module1.GetPointCloudHeight(m_pClass); }
+			get { return Module1.PointCloudHeight(m_pClass); }
 		}
 		public unsafe System.UInt64 Size
 		{
-			get { return Module1.GetPointCloudSize(m_pClass); }
+			get { return Module1.PointCloudSize(m_pClass); }
 		}
 		protected unsafe Galberio.PointCloud* m_pClass;
 
@@ -313,11 +313,11 @@ public unsafe Galberio.PointCloud* GetNativePtr()
 		/// </summary>
 		public unsafe System.UInt64 Rows
 		{
-			get { return Module1.GetDeviceCloudRows(m_pClass); }
+			get { return Module1.DeviceCloudHeight(m_pClass); }
 		}
 		public unsafe System.UInt64 Cols
 		{
-			get { return Module1.GetDeviceCloudCols(m_pClass); }
+			get { return Module1.DeviceCloudWidth(m_pClass); }
 		}
 		protected unsafe Galberio.DeviceCloud* m_pClass;
 
