@@ -61,7 +61,7 @@ internal partial class Module1
 	/// callable address for the call to land anywhere sensible.
 	/// </summary>
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitend_app_domain;
+	internal static unsafe void** __onexitend_app_domain;
 
 	/// <summary>
 	/// LockHandle holds a raw native pointer that the garbage collector never tracks or releases.
@@ -92,7 +92,7 @@ internal partial class Module1
 	/// bounds-checks nor frees anything reachable through them.
 	/// </summary>
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+	internal static unsafe void** __onexitbegin_app_domain;
 
 	/// <summary>
 	/// DecodePointer reverses EncodePointer only for values encoded in this same process. Decoding

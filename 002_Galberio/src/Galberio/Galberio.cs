@@ -2,6 +2,7 @@ namespace Galberio
 {
 	public struct Application { }
 	public struct Camera { }
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 72)]
 	public struct CameraIntrinsics
 	{
 		public struct CameraMatrix
@@ -21,6 +22,7 @@ namespace Galberio
 		}
 	}
 	public struct CameraRevision { }
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 48)]
 	public struct CameraState
 	{
 		public struct Available { }
@@ -40,12 +42,13 @@ namespace Galberio
 		public enum AmbientLightFrequency { none, hz50, hz60 }
 		public struct SuggestSettingsParameters { }
 	}
-	public struct ComputeDevice { }
-	public struct DeviceCloud { }
-	public struct Exception { }
-	public struct Frame { }
+	public unsafe struct ComputeDevice { void* _Ptr; std._Ref_count_base* _Rep; }
+	public unsafe struct DeviceCloud { void* _Ptr; std._Ref_count_base* _Rep; }
+	public struct Exception { std.exception _Base; }
+	public unsafe struct Frame { void* _Ptr; std._Ref_count_base* _Rep; }
 	public struct Frame2D { }
 	public struct FrameBuffer { }
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 648)]
 	public struct FrameInfo
 	{
 		public struct SoftwareVersion
@@ -83,29 +86,31 @@ namespace Galberio
 	}
 	namespace HandEye
 	{
-		public struct CalibrationInput { }
-		public struct CalibrationOutput { }
-		public struct CalibrationResidual { }
-		public struct DetectionResult { }
-		public struct Pose { }
+		public struct CalibrationInput { public Pose _Pose; public DetectionResult _Detection; }
+		public struct CalibrationOutput { public bool _Valid; public Galberio.cr _Transform; public CalibrationResidualVector _Residuals; }
+		public struct CalibrationResidual { double _Rotation; double _Translation; }
+		public unsafe struct DetectionResult { void* _Impl; }
+		public struct Pose { Galberio.cr _Matrix; }
 	}
-	public struct Point { }
-	public struct PointCloud { }
+	public struct Point { public float x, y, z; public byte r, g, b, a; }
+	public unsafe struct PointCloud { void* _Ptr; std._Ref_count_base* _Rep; }
 	public struct RGBA8 { }
 	namespace RenderGL
 	{
 		public struct ArcballCameraManipulator
 		{
 			public enum Button { Left, Right, Middle }
+			public Button _Button; public bool _Dragging; public int _X, _Y; public float _Zoom;
 		}
-		public struct Camera { }
-		public struct PointCloud { }
-		public struct PointCloudGeometry { }
-		public struct PointCloudRenderer { }
-		public struct PointCloudTextures { }
+		public struct Camera { public Galberio.Point _Target; }
+		public struct PointCloud { public Galberio.DeviceCloud _Cloud; }
+		public struct PointCloudGeometry { public Galberio.Point _Center; public bool _Valid; }
+		public struct PointCloudRenderer { public bool _Visible, _Wireframe; public Galberio.ComputeDevice _Device; }
+		public unsafe struct PointCloudTextures { public uint _Texture, _Renderbuffer; public PointCloud* _Source; }
 	}
-	public struct RuntimeException { }
+	public struct RuntimeException { Galberio.Exception _Base; }
 	public struct SerialNumber { }
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 112)]
 	public struct Settings
 	{
 		public struct Bidirectional { }
@@ -142,6 +147,7 @@ namespace Galberio
 		public struct Iris { }
 		public struct RedBalance { }
 	}
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
 	public struct Settings2D
 	{
 		public struct Brightness { }
@@ -149,6 +155,6 @@ namespace Galberio
 		public struct Gain { }
 		public struct Iris { }
 	}
-	public struct StreamState { }
-	public struct cr { }
+	public unsafe struct StreamState { void* _Ptr; std._Ref_count_base* _Rep; }
+	public unsafe struct cr { fixed double _Elements[16]; }
 }

@@ -14,6 +14,30 @@ namespace msclr
         {
             private unsafe sbyte* _ptr;
 
+            /// <summary>
+            /// Copies the string into a native narrow buffer (code page 3) and writes its address
+            /// through _to_object; that address is valid only until this object is disposed. A null
+            /// string yields a zero pointer.
+            /// </summary>
+            public unsafe UnmanagedBlock(sbyte** _to_object, string _from_object)
+            {
+                if (_from_object != null)
+                {
+                    fixed (char* _from = _from_object)
+                    {
+                        // Length + 1 takes the terminator that fixed guarantees after the characters.
+                        int _size = Module1.WideCharToMultiByte(3u, 0u, _from, _from_object.Length + 1, null, 0, null, null);
+                        if (_size == 0)
+                        {
+                            throw new ArgumentException("Conversion from WideChar to MultiByte failed.  Please check the content of the string and/or locale settings.");
+                        }
+                        _ptr = (sbyte*)Module1.NewArray((ulong)_size);
+                        Module1.WideCharToMultiByte(3u, 0u, _from, _from_object.Length + 1, _ptr, _size, null, null);
+                    }
+                }
+                *_to_object = _ptr;
+            }
+
             private void DisposeManaged()
             {
                 ReleaseNative();
@@ -127,6 +151,16 @@ namespace msclr
 
             public marshal_context()
             { }
+
+            /// <summary>
+            /// The narrow copy belongs to this context and is freed when the context is disposed.
+            /// </summary>
+            public unsafe sbyte* marshal_as(string _from_object)
+            {
+                sbyte* _to_object;
+                _clean_up_list.AddLast(new UnmanagedBlock(&_to_object, _from_object));
+                return _to_object;
+            }
 
             private void clean_up()
             {

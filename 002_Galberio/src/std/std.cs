@@ -1,30 +1,30 @@
 namespace std
 {
 	public struct ByteString { }
-	public struct CalibrationInputVectorStorage { }
-	public struct CalibrationResidualVectorStorage { }
+	public unsafe struct CalibrationInputVectorStorage { public Galberio.HandEye.CalibrationInput* _Myfirst; public Galberio.HandEye.CalibrationInput* _Mylast; public Galberio.HandEye.CalibrationInput* _Myend; }
+	public unsafe struct CalibrationResidualVectorStorage { public Galberio.HandEye.CalibrationResidual* _Myfirst; public Galberio.HandEye.CalibrationResidual* _Mylast; public Galberio.HandEye.CalibrationResidual* _Myend; }
 	public struct CameraVector { }
 	public struct FrameAllocator { }
-	public struct FrameIterator { }
-	public struct FrameIteratorBase { }
-	public struct FrameVectorStorage { }
+	public struct FrameIterator { public FrameIteratorBase _Base; }
+	public unsafe struct FrameIteratorBase { public _Iterator_base12 _Base; public Galberio.Frame* _Ptr; }
+	public unsafe struct FrameVectorStorage { public Galberio.Frame* _Myfirst; public Galberio.Frame* _Mylast; public Galberio.Frame* _Myend; }
 	public struct FrameVectorValue { }
 	public struct HandleState { }
-	public struct KeyIterator { }
-	public struct PointCloudHolder { }
-	public struct ProxyContainer { }
-	public struct ProxyContainerBase { }
-	public struct ProxyStorage { }
-	public struct ProxyStorageBase { }
+	public unsafe struct KeyIterator { public _Iterator_base12 _Base; public void* _Ptr; }
+	public unsafe struct PointCloudHolder { public Galberio.RenderGL.PointCloud* _Ptr; }
+	public struct ProxyContainer { public ProxyContainerBase _Base; }
+	public unsafe struct ProxyContainerBase { public _Container_proxy* _Myproxy; }
+	public struct ProxyStorage { public ProxyStorageBase _Base; }
+	public unsafe struct ProxyStorageBase { public _Container_proxy* _Myproxy; }
 	public struct SettingsAllocator { }
-	public struct SettingsVectorStorage { }
+	public unsafe struct SettingsVectorStorage { public Galberio.Settings* _Myfirst; public Galberio.Settings* _Mylast; public Galberio.Settings* _Myend; }
 	public struct SettingsVectorValue { }
-	public struct SharedDeviceCloud { }
-	public struct SharedPointCloud { }
-	public struct SharedStreamState { }
-	public struct StdString { }
-	public struct ValueIterator { }
-	public struct ValueIteratorBase { }
+	public unsafe struct SharedDeviceCloud { public void* _Ptr; public _Ref_count_base* _Rep; }
+	public unsafe struct SharedPointCloud { public void* _Ptr; public _Ref_count_base* _Rep; }
+	public unsafe struct SharedStreamState { public void* _Ptr; public _Ref_count_base* _Rep; }
+	public unsafe struct StdString { public sbyte* _Ptr; public ulong _Mysize; public ulong _Myres; ulong _Reserved0, _Reserved1; }
+	public struct ValueIterator { public ValueIteratorBase _Base; }
+	public unsafe struct ValueIteratorBase { public _Iterator_base12 _Base; public void* _Ptr; }
 	public unsafe struct _Container_base12 { public _Container_proxy* _Myproxy; }
 	public unsafe struct _Container_proxy { public _Container_base12* _Mycont; public _Iterator_base12* _Myfirstiter; }
 	public unsafe struct _Iterator_base12 { public _Container_proxy* _Myproxy; public _Iterator_base12* _Mynextiter; }
@@ -32,6 +32,7 @@ namespace std
 	public struct _Lockit { }
 	public struct _One_then_variadic_args_t { }
 	public struct _Really_trivial_ptr_iterator_tag { }
+	public unsafe struct _Ref_count_base { public long _Uses; public void* _Block; public ulong _Bytes; }
 	public struct _System_error { }
 	public struct _Trivially_copyable_ptr_iterator_tag { }
 	public struct _Unused_parameter { }
@@ -39,14 +40,14 @@ namespace std
 	public struct bad_cast { }
 	namespace chrono
 	{
-		public struct DurationMicroseconds { }
-		public struct DurationMinutes { }
-		public struct cm { }
-		public struct duration_long_long { }
+		public struct DurationMicroseconds { public long _MyRep; }
+		public struct DurationMinutes { public double _MyRep; }
+		public struct cm { public long _MyDur; }
+		public struct duration_long_long { public long _MyRep; }
 	}
 	public struct dd { }
-	public struct exception { }
-	public struct exception_ptr { }
+	public unsafe struct exception { void* _Vfptr; public __std_exception_data _Data; }
+	public unsafe struct exception_ptr { void* _Data1; void* _Data2; }
 	public struct fh { }
 	public struct fi { }
 	public struct gu { }
@@ -67,24 +68,24 @@ namespace std
 	public struct mh { }
 	public struct mj { }
 	public struct mq { }
-	public struct nk { }
+	public unsafe struct nk { public nq* _Myfirst; public nq* _Mylast; public nq* _Myend; }
 	public struct nl { }
-	public struct nn { }
-	public struct nq { }
-	public struct ns { }
+	public unsafe struct nn { public nq* _Myfirst; public nq* _Mylast; public nq* _Myend; }
+	public unsafe struct nq { public Galberio.Frame* _Ptr; }
+	public unsafe struct ns { public double* _Ptr; }
 	public struct nt { }
-	public struct nu { }
+	public unsafe struct nu { public nq* _Myfirst; public nq* _Mylast; public nq* _Myend; }
 	public struct out_of_range { }
 	public struct random_access_iterator_tag { }
 	public struct runtime_error { }
-	public struct sj { }
-	public struct sk { }
-	public struct sl { }
+	public struct sj { public sk c; }
+	public struct sk { public sl _Base; }
+	public struct sl { public sp _Mypair; }
 	public struct sm { }
-	public struct sn { }
-	public struct so { }
-	public struct sp { }
+	public struct sn { public so _Base; }
+	public struct so { public _Iterator_base12 _Base; public ulong _Myoff; }
+	public struct sp { public sr _Myval2; }
 	public struct sq { }
-	public struct sr { }
+	public unsafe struct sr { public _Container_proxy* _Myproxy; public exception_ptr** _Map; public ulong _Mapsize; public ulong _Myoff; public ulong _Mysize; }
 	public struct system_error { }
 }

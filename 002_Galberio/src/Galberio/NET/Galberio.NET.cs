@@ -2,13 +2,13 @@ using System;
 
 namespace Galberio.NET
 {
-	public delegate void FrameCallback(System.IntPtr frame);
+	public delegate void FrameCallback(Frame frame);
 	public delegate void ProgressCallback(double progress);
 
-	public struct FrameCallbackProxy { }
-	public struct ProgressCallbackProxy { }
+	public struct FrameCallbackProxy { long _Handle; }
+	public struct ProgressCallbackProxy { long _Handle; }
 
-	public class Settings
+	public partial class Settings
 	{
 		public System.Boolean Bidirectional { get; set; }
 		public Double BlueBalance { get; set; }
@@ -18,7 +18,7 @@ namespace Galberio.NET
 		public Double Gain { get; set; }
 		public System.UInt64 Iris { get; set; }
 		public Double RedBalance { get; set; }
-		public class FiltersGroup
+		public partial class FiltersGroup
 		{
 			public ContrastGroup Contrast { get; set; }
 			public GaussianGroup Gaussian { get; set; }
@@ -33,7 +33,7 @@ namespace Galberio.NET
 		}
 	}
 
-	public class Settings2D
+	public partial class Settings2D
 	{
 		public Double Brightness { get; set; }
 		public Duration ExposureTime { get; set; }
@@ -45,7 +45,14 @@ namespace Galberio.NET
 	{
 		public class CalibrationResidual
 		{
-			internal CalibrationResidual(Galberio.HandEye.CalibrationResidual residual) { }
+			public Double Rotation { get; }
+			public Double Translation { get; }
+
+			internal unsafe CalibrationResidual(Galberio.HandEye.CalibrationResidual residual)
+			{
+				Rotation = Module1.CalibrationResidualRotation(&residual);
+				Translation = Module1.CalibrationResidualTranslation(&residual);
+			}
 		}
 	}
 }

@@ -196,6 +196,15 @@ PCBRange = new Range<Double> { Min = Module1.GetDoubleMin(), Max = Module1.GetDo
 	{
 		unsafe Galberio.ComputeDevice* m_pClass;
 
+		/// <summary>
+		/// Takes the default compute device.
+		/// </summary>
+		public ComputeDevice()
+		{
+			m_pClass = (Galberio.ComputeDevice*)Module1.@new(16);
+			Module1.ConstructComputeDevice(m_pClass);
+		}
+
 		private void DisposeManaged()
 		{
 			ReleaseNative();
@@ -264,6 +273,23 @@ public unsafe Galberio.ComputeDevice* GetNativePtr()
 		}
 		protected unsafe Galberio.PointCloud* m_pClass;
 
+		/// <summary>
+		/// A new point cloud holds no points.
+		/// </summary>
+		public PointCloud()
+		{
+			m_pClass = (Galberio.PointCloud*)Module1.@new(16);
+			Module1.ConstructPointCloud(m_pClass);
+		}
+		/// <summary>
+		/// Shares the frame's points, so the cloud stays readable after the frame is disposed.
+		/// </summary>
+		internal PointCloud(Galberio.Frame* frame)
+		{
+			m_pClass = (Galberio.PointCloud*)Module1.@new(16);
+			Module1.FramePointCloud(frame, m_pClass);
+		}
+
 		private void DisposeManaged()
 		{
 			ReleaseNative();
@@ -320,6 +346,17 @@ public unsafe Galberio.PointCloud* GetNativePtr()
 			get { return Module1.DeviceCloudWidth(m_pClass); }
 		}
 		protected unsafe Galberio.DeviceCloud* m_pClass;
+
+		public DeviceCloud()
+		{
+			m_pClass = (Galberio.DeviceCloud*)Module1.@new(16);
+			Module1.ConstructDeviceCloud(m_pClass);
+		}
+		internal DeviceCloud(Galberio.Frame* frame)
+		{
+			m_pClass = (Galberio.DeviceCloud*)Module1.@new(16);
+			Module1.FrameDeviceCloud(frame, m_pClass);
+		}
 
 		private void DisposeManaged()
 		{
