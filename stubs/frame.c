@@ -226,3 +226,38 @@ void DestroyComputeDevice(Shared *device) { release(device); }
 
 double CalibrationResidualRotation(const CalibrationResidual *residual) { return residual->rotation; }
 double CalibrationResidualTranslation(const CalibrationResidual *residual) { return residual->translation; }
+
+/* Cameras and 2D frames are shared handles like frames; the application holds its compute device. */
+void DestroyCamera(Shared *camera) { release(camera); }
+void DestroyFrame2D(Shared *frame) { release(frame); }
+
+typedef struct { Shared device; } Application;
+
+void DestroyApplication(Application **application)
+{
+	if (*application) {
+		release(&(*application)->device);
+		delete(*application, sizeof **application);
+	}
+	*application = NULL;
+}
+
+/* A detection result owns one block whose first field is its size in bytes. */
+typedef struct { uint64_t bytes; } Detection;
+
+Detection **ConstructDetectionResult(Detection **result, Detection *const *source)
+{
+	*result = NULL;
+	if (*source) {
+		*result = new((*source)->bytes);
+		memcpy(*result, *source, (*source)->bytes);
+	}
+	return result;
+}
+
+void DestroyDetectionResult(Detection **result)
+{
+	if (*result)
+		delete(*result, (*result)->bytes);
+	*result = NULL;
+}

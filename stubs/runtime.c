@@ -36,11 +36,25 @@ void galberio_fail(const char *fmt, ...)
 static __thread int thread_errno;
 int *_errno(void) { return &thread_errno; }
 
-/* The default handler would end the process; this one only counts the report and returns. */
-int invalid_parameter_reports;
-void _invalid_parameter_noinfo(void) { invalid_parameter_reports++; }
+/* The default handler would end the process; the stand-in's handler returns, as a custom one may. */
+void _invalid_parameter_noinfo(void) { }
 
 void terminate(void) { abort(); }
+
+/* std::length_error and std::out_of_range raised with their message. */
+void ThrowLengthError(const char *message) { galberio_fail("%s", message); }
+void ThrowOutOfRange(const char *message) { galberio_fail("%s", message); }
+
+/* Releases the message text only when the data owns it. */
+typedef struct { char *what; uint8_t do_free; } ExceptionData;
+
+void __std_exception_destroy(ExceptionData *data)
+{
+	if (data->do_free)
+		free(data->what);
+	data->what = NULL;
+	data->do_free = 0;
+}
 void Sleep(uint32_t milliseconds) { usleep((useconds_t)milliseconds * 1000); }
 
 /* Code page 3 (the thread's ANSI page) and 65001 are both UTF-8 here. Invalid input is rejected. */
@@ -78,7 +92,8 @@ int MultiByteToWideChar(uint32_t code_page, uint32_t flags, const char *src, int
 	return count;
 }
 
-uint64_t wcslen(const uint16_t *s)
+/* Counts 16-bit units; glibc's wcslen counts 32-bit ones, so calls inside this file use this. */
+static uint64_t wide_length(const uint16_t *s)
 {
 	uint64_t n = 0;
 	while (s[n])
@@ -86,13 +101,15 @@ uint64_t wcslen(const uint16_t *s)
 	return n;
 }
 
+uint64_t wcslen(const uint16_t *s) { return wide_length(s); }
+
 /* Unpaired surrogates become U+FFFD; the default-character arguments are not used for UTF-8. */
 int WideCharToMultiByte(uint32_t code_page, uint32_t flags, const uint16_t *src, int src_len, char *dst, int dst_len, const char *default_char, int *used_default)
 {
 	(void)code_page; (void)flags; (void)default_char;
 	if (used_default)
 		*used_default = 0;
-	size_t n = src_len < 0 ? wcslen(src) + 1 : (size_t)src_len;
+	size_t n = src_len < 0 ? wide_length(src) + 1 : (size_t)src_len;
 	int count = 0;
 	for (size_t i = 0; i < n; i++) {
 		uint32_t c = src[i];

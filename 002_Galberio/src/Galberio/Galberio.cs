@@ -1,7 +1,7 @@
 namespace Galberio
 {
-	public struct Application { }
-	public struct Camera { }
+	public unsafe struct Application { void* _Impl; }
+	public unsafe struct Camera { void* _Ptr; std._Ref_count_base* _Rep; }
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 72)]
 	public struct CameraIntrinsics
 	{
@@ -46,7 +46,7 @@ namespace Galberio
 	public unsafe struct DeviceCloud { void* _Ptr; std._Ref_count_base* _Rep; }
 	public struct Exception { std.exception _Base; }
 	public unsafe struct Frame { void* _Ptr; std._Ref_count_base* _Rep; }
-	public struct Frame2D { }
+	public unsafe struct Frame2D { void* _Ptr; std._Ref_count_base* _Rep; }
 	public struct FrameBuffer { }
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 648)]
 	public struct FrameInfo
