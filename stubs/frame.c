@@ -14,38 +14,9 @@
 #include <stdlib.h>
 #include <string.h>
 
-/* The object of a point cloud or device cloud; its points follow it in the same block. */
-typedef struct { uint64_t width; uint64_t height; Point *points; } Cloud;
 typedef struct { uint64_t index; char name[24]; } Device;
 typedef struct { double rotation; double translation; } CalibrationResidual;
 
-static void share(Shared *target, const Shared *source)
-{
-	if (source->rep)
-		__atomic_add_fetch(&source->rep->uses, 1, __ATOMIC_RELAXED);
-	*target = *source;
-}
-
-static void release(Shared *handle)
-{
-	RefCount *rep = handle->rep;
-	if (rep && __atomic_sub_fetch(&rep->uses, 1, __ATOMIC_ACQ_REL) == 0) {
-		delete(rep->block, rep->bytes);
-		delete(rep, sizeof *rep);
-	}
-	handle->ptr = NULL;
-	handle->rep = NULL;
-}
-
-static void own(Shared *handle, void *block, uint64_t bytes)
-{
-	RefCount *rep = new(sizeof *rep);
-	rep->uses = 1;
-	rep->block = block;
-	rep->bytes = bytes;
-	handle->ptr = block;
-	handle->rep = rep;
-}
 
 typedef struct { FILE *file; const char *name; unsigned line; char text[256]; char error[512]; } Reader;
 
@@ -148,7 +119,7 @@ static int read_cloud(Reader *r, Shared *cloud)
 		delete(c, bytes);
 		return 0;
 	}
-	own(cloud, c, bytes);
+	shared_own(cloud, c, bytes);
 	return 1;
 }
 
@@ -164,27 +135,27 @@ void LoadFrame(Shared *frame, const StdString *fileName)
 	fclose(r.file);
 	if (!ok)
 		galberio_fail("%s", r.error);
-	release(frame);
+	shared_release(frame);
 	*frame = cloud;
 }
 
 Shared *ConstructFrame(Shared *frame, const Shared *source)
 {
-	share(frame, source);
+	shared_copy(frame, source);
 	return frame;
 }
 
-void DestroyFrame(Shared *frame) { release(frame); }
+void DestroyFrame(Shared *frame) { shared_release(frame); }
 
 Shared *FramePointCloud(const Shared *frame, Shared *cloud)
 {
-	share(cloud, frame);
+	shared_copy(cloud, frame);
 	return cloud;
 }
 
 Shared *FrameDeviceCloud(const Shared *frame, Shared *cloud)
 {
-	share(cloud, frame);
+	shared_copy(cloud, frame);
 	return cloud;
 }
 
@@ -218,25 +189,25 @@ Shared *ConstructComputeDevice(Shared *device)
 	Device *d = new(sizeof *d);
 	d->index = 0;
 	snprintf(d->name, sizeof d->name, "CPU");
-	own(device, d, sizeof *d);
+	shared_own(device, d, sizeof *d);
 	return device;
 }
 
-void DestroyComputeDevice(Shared *device) { release(device); }
+void DestroyComputeDevice(Shared *device) { shared_release(device); }
 
 double CalibrationResidualRotation(const CalibrationResidual *residual) { return residual->rotation; }
 double CalibrationResidualTranslation(const CalibrationResidual *residual) { return residual->translation; }
 
 /* Cameras and 2D frames are shared handles like frames; the application holds its compute device. */
-void DestroyCamera(Shared *camera) { release(camera); }
-void DestroyFrame2D(Shared *frame) { release(frame); }
+void DestroyCamera(Shared *camera) { shared_release(camera); }
+void DestroyFrame2D(Shared *frame) { shared_release(frame); }
 
 typedef struct { Shared device; } Application;
 
 void DestroyApplication(Application **application)
 {
 	if (*application) {
-		release(&(*application)->device);
+		shared_release(&(*application)->device);
 		delete(*application, sizeof **application);
 	}
 	*application = NULL;

@@ -10,9 +10,6 @@
 #include <stdlib.h>
 #include <string.h>
 
-/* As in frame.c: the object of a point cloud or device cloud, its points following it. */
-typedef struct { uint64_t width; uint64_t height; Point *points; } Cloud;
-
 typedef struct { uint8_t visible, wireframe; Shared device; } Renderer;
 typedef struct { Point target; } Camera;
 typedef struct { int32_t button; uint8_t dragging; int32_t x, y; float zoom; } Manipulator;
@@ -28,24 +25,6 @@ typedef struct {
 	Geometry geometry;
 } RenderGLProxy;
 typedef struct { const RenderCloud *ptr; } PointCloudHolder;
-
-static void share(Shared *target, const Shared *source)
-{
-	if (source->rep)
-		__atomic_add_fetch(&source->rep->uses, 1, __ATOMIC_RELAXED);
-	*target = *source;
-}
-
-static void release(Shared *handle)
-{
-	RefCount *rep = handle->rep;
-	if (rep && __atomic_sub_fetch(&rep->uses, 1, __ATOMIC_ACQ_REL) == 0) {
-		delete(rep->block, rep->bytes);
-		delete(rep, sizeof *rep);
-	}
-	handle->ptr = NULL;
-	handle->rep = NULL;
-}
 
 /* The GL context current on this thread; none while libWin32.so is not loaded. */
 static void *current_context(void)
@@ -99,21 +78,21 @@ RenderGLProxy *CreateRenderProxy(RenderGLProxy *proxy)
 /* The device cloud shares the point cloud's block: both hold the same points. */
 Shared *ConvertDeviceCloud(Shared *result, const Shared *point_cloud)
 {
-	share(result, point_cloud);
+	shared_copy(result, point_cloud);
 	return result;
 }
 
-void ReleaseComputeDevice(Shared *device) { release(device); }
+void ReleaseComputeDevice(Shared *device) { shared_release(device); }
 
 Shared *SetRendererDevice(Renderer *renderer, Shared *device)
 {
 	Shared old = renderer->device;
-	share(&renderer->device, device);
-	release(&old);
+	shared_copy(&renderer->device, device);
+	shared_release(&old);
 	return device;
 }
 
-void ReleaseRenderer(Renderer *renderer) { release(&renderer->device); }
+void ReleaseRenderer(Renderer *renderer) { shared_release(&renderer->device); }
 
 void SetRendererVisibility(Renderer *renderer, uint8_t flag) { renderer->visible = flag; }
 uint8_t GetRendererVisibility(const Renderer *renderer) { return renderer->visible; }
@@ -123,8 +102,8 @@ uint8_t GetRendererWireframe(const Renderer *renderer) { return renderer->wirefr
 RenderCloud *AssignDeviceCloud(RenderCloud *result, const Shared *device_cloud)
 {
 	Shared old = result->cloud;
-	share(&result->cloud, device_cloud);
-	release(&old);
+	shared_copy(&result->cloud, device_cloud);
+	shared_release(&old);
 	return result;
 }
 

@@ -16,6 +16,34 @@ void delete(void *p, uint64_t size) { (void)size; free(p); }
 void *NewArray(uint64_t size) { return malloc(size ? size : 1); }
 void DeleteArray(void *p) { free(p); }
 
+void shared_copy(Shared *target, const Shared *source)
+{
+	if (source->rep)
+		__atomic_add_fetch(&source->rep->uses, 1, __ATOMIC_RELAXED);
+	*target = *source;
+}
+
+void shared_release(Shared *handle)
+{
+	RefCount *rep = handle->rep;
+	if (rep && __atomic_sub_fetch(&rep->uses, 1, __ATOMIC_ACQ_REL) == 0) {
+		delete(rep->block, rep->bytes);
+		delete(rep, sizeof *rep);
+	}
+	handle->ptr = NULL;
+	handle->rep = NULL;
+}
+
+void shared_own(Shared *handle, void *block, uint64_t bytes)
+{
+	RefCount *rep = new(sizeof *rep);
+	rep->uses = 1;
+	rep->block = block;
+	rep->bytes = bytes;
+	handle->ptr = block;
+	handle->rep = rep;
+}
+
 void galberio_fail(const char *fmt, ...)
 {
 	char message[1024];
@@ -161,27 +189,12 @@ int64_t _mkgmtime64(RuntimeTm *tm)
 	return value;
 }
 
-/* exception_ptr, 16 bytes: the exception's message, shared through a reference count. */
+/* exception_ptr, 16 bytes: the exception's message, shared like the other handles. */
 typedef struct { char *what; RefCount *rep; } ExceptionPtr;
 
 void __ExceptionPtrCreate(ExceptionPtr *p) { p->what = NULL; p->rep = NULL; }
-
-void __ExceptionPtrDestroy(ExceptionPtr *p)
-{
-	if (p->rep && __atomic_sub_fetch(&p->rep->uses, 1, __ATOMIC_ACQ_REL) == 0) {
-		delete(p->rep->block, p->rep->bytes);
-		delete(p->rep, sizeof(RefCount));
-	}
-	p->what = NULL;
-	p->rep = NULL;
-}
-
-void __ExceptionPtrCopy(ExceptionPtr *p, const ExceptionPtr *source)
-{
-	*p = *source;
-	if (p->rep)
-		__atomic_add_fetch(&p->rep->uses, 1, __ATOMIC_ACQ_REL);
-}
+void __ExceptionPtrDestroy(ExceptionPtr *p) { shared_release((Shared *)p); }
+void __ExceptionPtrCopy(ExceptionPtr *p, const ExceptionPtr *source) { shared_copy((Shared *)p, (const Shared *)source); }
 
 void __ExceptionPtrAssign(ExceptionPtr *p, const ExceptionPtr *source)
 {

@@ -323,40 +323,15 @@ static void load(void *object, size_t size, const Field *fields, size_t count, c
 	free(l.line);
 }
 
-CameraIntrinsics *ConstructCameraIntrinsics(CameraIntrinsics *p, const StdString *fileName)
-{
-	load(p, sizeof *p, intrinsicsFields, COUNT(intrinsicsFields), fileName);
-	return p;
-}
-void DestroyCameraIntrinsics(CameraIntrinsics *p) { destroy_fields(p, intrinsicsFields, COUNT(intrinsicsFields)); }
-
-CameraState *ConstructCameraState(CameraState *p, const StdString *fileName)
-{
-	load(p, sizeof *p, stateFields, COUNT(stateFields), fileName);
-	return p;
-}
-void DestroyCameraState(CameraState *p) { destroy_fields(p, stateFields, COUNT(stateFields)); }
-
-FrameInfo *ConstructFrameInfo(FrameInfo *p, const StdString *fileName)
-{
-	load(p, sizeof *p, frameInfoFields, COUNT(frameInfoFields), fileName);
-	return p;
-}
-void DestroyFrameInfo(FrameInfo *p) { destroy_fields(p, frameInfoFields, COUNT(frameInfoFields)); }
-
-Settings *ConstructSettings(Settings *p, const StdString *fileName)
-{
-	load(p, sizeof *p, settingsFields, COUNT(settingsFields), fileName);
-	return p;
-}
-void DestroySettings(Settings *p) { destroy_fields(p, settingsFields, COUNT(settingsFields)); }
-
-Settings2D *ConstructSettings2D(Settings2D *p, const StdString *fileName)
-{
-	load(p, sizeof *p, settings2DFields, COUNT(settings2DFields), fileName);
-	return p;
-}
-void DestroySettings2D(Settings2D *p) { destroy_fields(p, settings2DFields, COUNT(settings2DFields)); }
+/* Each file object is built from its file and destroyed field by field. */
+#define FILE_OBJECT(type, fields) \
+	type *Construct##type(type *p, const StdString *fileName) { load(p, sizeof *p, fields, COUNT(fields), fileName); return p; } \
+	void Destroy##type(type *p) { destroy_fields(p, fields, COUNT(fields)); }
+FILE_OBJECT(CameraIntrinsics, intrinsicsFields)
+FILE_OBJECT(CameraState, stateFields)
+FILE_OBJECT(FrameInfo, frameInfoFields)
+FILE_OBJECT(Settings, settingsFields)
+FILE_OBJECT(Settings2D, settings2DFields)
 
 /* Accessors: a group or leaf accessor returns the address of its member, and a leaf holds its
    value directly, so a …Value accessor returns the leaf's own address as the value's. */

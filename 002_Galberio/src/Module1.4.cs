@@ -152,6 +152,38 @@ internal static unsafe void ConstructFileName(std.StdString* a, sbyte* _Text)
 
 
 /// <summary>
+/// Builds the native object from the file, copies it into target and destroys it again; the storage
+/// and the file name are released on every path.
+/// </summary>
+internal static unsafe void LoadFromFile<TNative, TTarget>(string fileName, TTarget target, delegate*<TNative*, std.StdString*, TNative*> construct, delegate*<TNative*, TTarget, void> map, delegate*<TNative*, void> destroy) where TNative : unmanaged
+{
+	using (msclr.interop.marshal_context context = new msclr.interop.marshal_context())
+	{
+		std.StdString name;
+		ConstructFileName(&name, context.marshal_as(fileName));
+		TNative* native = (TNative*)@new((ulong)sizeof(TNative));
+		try
+		{
+			construct(native, &name);
+			try
+			{
+				map(native, target);
+			}
+			finally
+			{
+				destroy(native);
+			}
+		}
+		finally
+		{
+			delete(native, (ulong)sizeof(TNative));
+			DestroyNativeString(&name);
+		}
+	}
+}
+
+
+/// <summary>
 /// The native duration counts minutes as a double; rounding to the nearest microsecond undoes the
 /// division the stand-in made when it read the file.
 /// </summary>
@@ -303,36 +335,9 @@ internal static unsafe void SetPointColorWithAlpha(Galberio.Point* a, byte r, by
         return &a->_Myend;
     }
 
-    /// <summary>
-    /// Grows the storage by half (at least to one more element). The new element is built before the
-    /// old block is freed, so _Val may point into the vector itself.
-    /// </summary>
     internal static unsafe Galberio.Frame* EmplaceFrameReallocate(FrameVector* a, long _Whereptr, Galberio.Frame* _Val)
     {
-        std.FrameVectorStorage* _Vec = (std.FrameVectorStorage*)a;
-        ulong _Oldsize = (ulong)((byte*)_Vec->_Mylast - (byte*)_Vec->_Myfirst) / 16;
-        ulong _Oldcapacity = (ulong)((byte*)_Vec->_Myend - (byte*)_Vec->_Myfirst) / 16;
-        ulong _Whereoff = (ulong)(_Whereptr - (long)_Vec->_Myfirst);
-        ulong _Newcapacity = _Oldcapacity + _Oldcapacity / 2;
-        if (_Newcapacity <= _Oldsize)
-        {
-            _Newcapacity = _Oldsize + 1;
-        }
-        byte* _Newvec = (byte*)AllocateBytes(_Newcapacity * 16);
-        Galberio.Frame* _Result = (Galberio.Frame*)(_Newvec + _Whereoff);
-        PlaceFrameCopy(GetIiProxy(_Vec), _Result, _Val);
-        // A frame is a handle, so the old elements move bytewise and the old block is freed without
-        // destroying them.
-        CopyBytes((sbyte*)_Newvec, (sbyte*)_Vec->_Myfirst, _Whereoff);
-        CopyBytes((sbyte*)_Result + 16, (sbyte*)_Vec->_Myfirst + _Whereoff, _Oldsize * 16 - _Whereoff);
-        if (_Vec->_Myfirst != null)
-        {
-            delete((void*)_Vec->_Myfirst, _Oldcapacity * 16);
-        }
-        _Vec->_Myfirst = (Galberio.Frame*)_Newvec;
-        _Vec->_Mylast = (Galberio.Frame*)(_Newvec + (_Oldsize + 1) * 16);
-        _Vec->_Myend = (Galberio.Frame*)(_Newvec + _Newcapacity * 16);
-        return _Result;
+        return EmplaceReallocate((byte**)a, 16, _Whereptr, _Val, GetIiProxy((std.FrameVectorStorage*)a), &PlaceFrameCopy);
     }
 
     internal static unsafe void PlaceFrameCopy(std.FrameAllocator* allocator, Galberio.Frame* _Ptr, Galberio.Frame* _Val)
@@ -340,32 +345,14 @@ internal static unsafe void SetPointColorWithAlpha(Galberio.Point* a, byte r, by
         ConstructFrame((std.ij*)allocator, _Ptr, _Val);
     }
 
-    /// <summary>
-    /// The vector keeps no iterator list, so no iterator can be orphaned; the range is only checked
-    /// against the storage.
-    /// </summary>
     internal static unsafe void OrphanFrameRange(FrameVector* a, long _First, long _Last)
     {
-        std.FrameVectorStorage* _Vec = (std.FrameVectorStorage*)a;
-        if (_First > _Last || _First < (long)_Vec->_Myfirst || _Last > (long)_Vec->_Myend)
-        {
-            ThrowRangeError();
-        }
+        CheckVectorRange((byte**)a, _First, _Last);
     }
 
     internal static unsafe void ClearFrameVectorStorage(std.FrameVectorStorage* a)
     {
-        if (a->_Myfirst != null)
-        {
-            for (byte* _Ptr = (byte*)a->_Myfirst; _Ptr != (byte*)a->_Mylast; _Ptr += 16)
-            {
-                DeleteFrameBuffer((std.ij*)GetIiProxy(a), (Galberio.Frame*)_Ptr);
-            }
-            delete((void*)a->_Myfirst, (ulong)((byte*)a->_Myend - (byte*)a->_Myfirst));
-        }
-        a->_Myfirst = null;
-        a->_Mylast = null;
-        a->_Myend = null;
+        ClearVectorStorage<Galberio.Frame, std.ij>((byte**)a, 16, (std.ij*)GetIiProxy(a), &DeleteFrameBuffer);
     }
 
     /// <summary>
@@ -399,33 +386,9 @@ internal static unsafe void SetPointColorWithAlpha(Galberio.Point* a, byte r, by
         return &a->_Myfirst;
     }
 
-    /// <summary>
-    /// Same growth rule as EmplaceFrameReallocate, for 112-byte settings.
-    /// </summary>
     internal static unsafe Galberio.Settings* EmplaceSettingsReallocate(SettingsVector* a, long _Whereptr, Galberio.Settings* _Val)
     {
-        std.SettingsVectorStorage* _Vec = (std.SettingsVectorStorage*)a;
-        ulong _Oldsize = (ulong)((byte*)_Vec->_Mylast - (byte*)_Vec->_Myfirst) / 112;
-        ulong _Oldcapacity = (ulong)((byte*)_Vec->_Myend - (byte*)_Vec->_Myfirst) / 112;
-        ulong _Whereoff = (ulong)(_Whereptr - (long)_Vec->_Myfirst);
-        ulong _Newcapacity = _Oldcapacity + _Oldcapacity / 2;
-        if (_Newcapacity <= _Oldsize)
-        {
-            _Newcapacity = _Oldsize + 1;
-        }
-        byte* _Newvec = (byte*)AllocateBytes(_Newcapacity * 112);
-        Galberio.Settings* _Result = (Galberio.Settings*)(_Newvec + _Whereoff);
-        PlaceSettingsCopy(GetIgProxy(_Vec), _Result, _Val);
-        CopyBytes((sbyte*)_Newvec, (sbyte*)_Vec->_Myfirst, _Whereoff);
-        CopyBytes((sbyte*)_Result + 112, (sbyte*)_Vec->_Myfirst + _Whereoff, _Oldsize * 112 - _Whereoff);
-        if (_Vec->_Myfirst != null)
-        {
-            delete((void*)_Vec->_Myfirst, _Oldcapacity * 112);
-        }
-        _Vec->_Myfirst = (Galberio.Settings*)_Newvec;
-        _Vec->_Mylast = (Galberio.Settings*)(_Newvec + (_Oldsize + 1) * 112);
-        _Vec->_Myend = (Galberio.Settings*)(_Newvec + _Newcapacity * 112);
-        return _Result;
+        return EmplaceReallocate((byte**)a, 112, _Whereptr, _Val, GetIgProxy((std.SettingsVectorStorage*)a), &PlaceSettingsCopy);
     }
 
     /// <summary>
@@ -439,26 +402,12 @@ internal static unsafe void SetPointColorWithAlpha(Galberio.Point* a, byte r, by
 
     internal static unsafe void OrphanSettingsRange(SettingsVector* a, long _First, long _Last)
     {
-        std.SettingsVectorStorage* _Vec = (std.SettingsVectorStorage*)a;
-        if (_First > _Last || _First < (long)_Vec->_Myfirst || _Last > (long)_Vec->_Myend)
-        {
-            ThrowRangeError();
-        }
+        CheckVectorRange((byte**)a, _First, _Last);
     }
 
     internal static unsafe void ClearSettingsVectorStorage(std.SettingsVectorStorage* a)
     {
-        if (a->_Myfirst != null)
-        {
-            for (byte* _Ptr = (byte*)a->_Myfirst; _Ptr != (byte*)a->_Mylast; _Ptr += 112)
-            {
-                DeleteSettingsBuffer((std.ih*)GetIgProxy(a), (Galberio.Settings*)_Ptr);
-            }
-            delete((void*)a->_Myfirst, (ulong)((byte*)a->_Myend - (byte*)a->_Myfirst));
-        }
-        a->_Myfirst = null;
-        a->_Mylast = null;
-        a->_Myend = null;
+        ClearVectorStorage<Galberio.Settings, std.ih>((byte**)a, 112, (std.ih*)GetIgProxy(a), &DeleteSettingsBuffer);
     }
 
     internal static unsafe std.SettingsAllocator* GetSettingsAllocator(std.SettingsVectorValue* a)
@@ -478,33 +427,9 @@ internal static unsafe void SetPointColorWithAlpha(Galberio.Point* a, byte r, by
         return &a->_Mylast;
     }
 
-    /// <summary>
-    /// Same growth rule as EmplaceFrameReallocate, for 136-byte calibration inputs.
-    /// </summary>
     internal static unsafe Galberio.HandEye.CalibrationInput* EmplaceCalibrationInputReallocate(CalibrationInputVector* a, long _Whereptr, Galberio.HandEye.CalibrationInput* _Val)
     {
-        std.CalibrationInputVectorStorage* _Vec = (std.CalibrationInputVectorStorage*)a;
-        ulong _Oldsize = (ulong)((byte*)_Vec->_Mylast - (byte*)_Vec->_Myfirst) / 136;
-        ulong _Oldcapacity = (ulong)((byte*)_Vec->_Myend - (byte*)_Vec->_Myfirst) / 136;
-        ulong _Whereoff = (ulong)(_Whereptr - (long)_Vec->_Myfirst);
-        ulong _Newcapacity = _Oldcapacity + _Oldcapacity / 2;
-        if (_Newcapacity <= _Oldsize)
-        {
-            _Newcapacity = _Oldsize + 1;
-        }
-        byte* _Newvec = (byte*)AllocateBytes(_Newcapacity * 136);
-        Galberio.HandEye.CalibrationInput* _Result = (Galberio.HandEye.CalibrationInput*)(_Newvec + _Whereoff);
-        PlaceCalibrationInputCopy(GetCalibrationInputAllocator(_Vec), _Result, _Val);
-        CopyBytes((sbyte*)_Newvec, (sbyte*)_Vec->_Myfirst, _Whereoff);
-        CopyBytes((sbyte*)_Result + 136, (sbyte*)_Vec->_Myfirst + _Whereoff, _Oldsize * 136 - _Whereoff);
-        if (_Vec->_Myfirst != null)
-        {
-            delete((void*)_Vec->_Myfirst, _Oldcapacity * 136);
-        }
-        _Vec->_Myfirst = (Galberio.HandEye.CalibrationInput*)_Newvec;
-        _Vec->_Mylast = (Galberio.HandEye.CalibrationInput*)(_Newvec + (_Oldsize + 1) * 136);
-        _Vec->_Myend = (Galberio.HandEye.CalibrationInput*)(_Newvec + _Newcapacity * 136);
-        return _Result;
+        return EmplaceReallocate((byte**)a, 136, _Whereptr, _Val, GetCalibrationInputAllocator((std.CalibrationInputVectorStorage*)a), &PlaceCalibrationInputCopy);
     }
 
     internal static unsafe std.CalibrationInputVectorStorage* GetCalibrationInputAllocator(std.CalibrationInputVectorStorage* a)
@@ -519,26 +444,12 @@ internal static unsafe void SetPointColorWithAlpha(Galberio.Point* a, byte r, by
 
     internal static unsafe void OrphanCalibrationInputRange(CalibrationInputVector* a, long _First, long _Last)
     {
-        std.CalibrationInputVectorStorage* _Vec = (std.CalibrationInputVectorStorage*)a;
-        if (_First > _Last || _First < (long)_Vec->_Myfirst || _Last > (long)_Vec->_Myend)
-        {
-            ThrowRangeError();
-        }
+        CheckVectorRange((byte**)a, _First, _Last);
     }
 
     internal static unsafe void ClearCalibrationInputVectorStorage(std.CalibrationInputVectorStorage* a)
     {
-        if (a->_Myfirst != null)
-        {
-            for (byte* _Ptr = (byte*)a->_Myfirst; _Ptr != (byte*)a->_Mylast; _Ptr += 136)
-            {
-                DeleteCalibrationInputBuffer((std.la*)GetCalibrationInputAllocator(a), (Galberio.HandEye.CalibrationInput*)_Ptr);
-            }
-            delete((void*)a->_Myfirst, (ulong)((byte*)a->_Myend - (byte*)a->_Myfirst));
-        }
-        a->_Myfirst = null;
-        a->_Mylast = null;
-        a->_Myend = null;
+        ClearVectorStorage<Galberio.HandEye.CalibrationInput, std.la>((byte**)a, 136, (std.la*)GetCalibrationInputAllocator(a), &DeleteCalibrationInputBuffer);
     }
 
     internal static unsafe Galberio.HandEye.CalibrationResidual* CalibrationResidualAt(CalibrationResidualVector* a, ulong _Pos)
@@ -585,14 +496,64 @@ internal static unsafe void SetPointColorWithAlpha(Galberio.Point* a, byte r, by
     }
 
     /// <summary>
-    /// Raised by the Orphan*Range checks when a range does not lie within its vector's storage.
+    /// Grows a { first, last, end } vector of _Size-byte elements by half (at least to one more
+    /// element). The new element is built before the old block is freed, so _Val may point into the
+    /// vector itself; the old elements are handles or plain values and move bytewise.
     /// </summary>
-    internal static unsafe void ThrowRangeError()
+    internal static unsafe T* EmplaceReallocate<T, TAllocator>(byte** _Vec, ulong _Size, long _Whereptr, T* _Val, TAllocator* _Al, delegate*<TAllocator*, T*, T*, void> _Place) where T : unmanaged where TAllocator : unmanaged
     {
-        fixed (byte* _Message = System.Text.Encoding.ASCII.GetBytes("vector range outside its storage\0"))
+        ulong _Oldsize = (ulong)(_Vec[1] - _Vec[0]) / _Size;
+        ulong _Oldcapacity = (ulong)(_Vec[2] - _Vec[0]) / _Size;
+        ulong _Whereoff = (ulong)(_Whereptr - (long)_Vec[0]);
+        ulong _Newcapacity = _Oldcapacity + _Oldcapacity / 2;
+        if (_Newcapacity <= _Oldsize)
         {
-            ThrowOutOfRange((sbyte*)_Message);
+            _Newcapacity = _Oldsize + 1;
         }
+        byte* _Newvec = (byte*)AllocateBytes(_Newcapacity * _Size);
+        T* _Result = (T*)(_Newvec + _Whereoff);
+        _Place(_Al, _Result, _Val);
+        CopyBytes((sbyte*)_Newvec, (sbyte*)_Vec[0], _Whereoff);
+        CopyBytes((sbyte*)_Result + _Size, (sbyte*)_Vec[0] + _Whereoff, _Oldsize * _Size - _Whereoff);
+        if (_Vec[0] != null)
+        {
+            delete(_Vec[0], _Oldcapacity * _Size);
+        }
+        _Vec[0] = _Newvec;
+        _Vec[1] = _Newvec + (_Oldsize + 1) * _Size;
+        _Vec[2] = _Newvec + _Newcapacity * _Size;
+        return _Result;
+    }
+
+    /// <summary>
+    /// The vectors keep no iterator list, so no iterator can be orphaned; the range is only checked
+    /// against the storage.
+    /// </summary>
+    internal static unsafe void CheckVectorRange(byte** _Vec, long _First, long _Last)
+    {
+        if (_First > _Last || _First < (long)_Vec[0] || _Last > (long)_Vec[2])
+        {
+            fixed (byte* _Message = System.Text.Encoding.ASCII.GetBytes("vector range outside its storage\0"))
+            {
+                ThrowOutOfRange((sbyte*)_Message);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Destroys each element of a { first, last, end } vector, then frees its storage.
+    /// </summary>
+    internal static unsafe void ClearVectorStorage<T, TAllocator>(byte** _Vec, ulong _Size, TAllocator* _Al, delegate*<TAllocator*, T*, void> _Destroy) where T : unmanaged where TAllocator : unmanaged
+    {
+        if (_Vec[0] != null)
+        {
+            for (byte* _Ptr = _Vec[0]; _Ptr != _Vec[1]; _Ptr += _Size)
+            {
+                _Destroy(_Al, (T*)_Ptr);
+            }
+            delete(_Vec[0], (ulong)(_Vec[2] - _Vec[0]));
+        }
+        _Vec[0] = _Vec[1] = _Vec[2] = null;
     }
 
     /// <summary>

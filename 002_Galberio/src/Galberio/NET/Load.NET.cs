@@ -32,29 +32,7 @@ namespace Galberio.NET
 	{
 		void load(string fileName)
 		{
-			using (msclr.interop.marshal_context context = new msclr.interop.marshal_context())
-			{
-				std.StdString name;
-				Module1.ConstructFileName(&name, context.marshal_as(fileName));
-				Galberio.CameraIntrinsics* native = (Galberio.CameraIntrinsics*)Module1.@new((ulong)sizeof(Galberio.CameraIntrinsics));
-				try
-				{
-					Module1.ConstructCameraIntrinsics(native, &name);
-					try
-					{
-						Module1.MapCameraIntrinsics(native, this);
-					}
-					finally
-					{
-						Module1.DestroyCameraIntrinsics(native);
-					}
-				}
-				finally
-				{
-					Module1.delete(native, (ulong)sizeof(Galberio.CameraIntrinsics));
-					Module1.DestroyNativeString(&name);
-				}
-			}
+			Module1.LoadFromFile<Galberio.CameraIntrinsics, CameraIntrinsics>(fileName, this, &Module1.ConstructCameraIntrinsics, &Module1.MapCameraIntrinsics, &Module1.DestroyCameraIntrinsics);
 		}
 	}
 
@@ -62,29 +40,7 @@ namespace Galberio.NET
 	{
 		void load(string fileName)
 		{
-			using (msclr.interop.marshal_context context = new msclr.interop.marshal_context())
-			{
-				std.StdString name;
-				Module1.ConstructFileName(&name, context.marshal_as(fileName));
-				Galberio.CameraState* native = (Galberio.CameraState*)Module1.@new((ulong)sizeof(Galberio.CameraState));
-				try
-				{
-					Module1.ConstructCameraState(native, &name);
-					try
-					{
-						Module1.MapCameraState(native, this);
-					}
-					finally
-					{
-						Module1.DestroyCameraState(native);
-					}
-				}
-				finally
-				{
-					Module1.delete(native, (ulong)sizeof(Galberio.CameraState));
-					Module1.DestroyNativeString(&name);
-				}
-			}
+			Module1.LoadFromFile<Galberio.CameraState, CameraState>(fileName, this, &Module1.ConstructCameraState, &Module1.MapCameraState, &Module1.DestroyCameraState);
 		}
 	}
 
@@ -92,29 +48,7 @@ namespace Galberio.NET
 	{
 		void load(string fileName)
 		{
-			using (msclr.interop.marshal_context context = new msclr.interop.marshal_context())
-			{
-				std.StdString name;
-				Module1.ConstructFileName(&name, context.marshal_as(fileName));
-				Galberio.FrameInfo* native = (Galberio.FrameInfo*)Module1.@new((ulong)sizeof(Galberio.FrameInfo));
-				try
-				{
-					Module1.ConstructFrameInfo(native, &name);
-					try
-					{
-						Module1.MapFrameInfo(native, this);
-					}
-					finally
-					{
-						Module1.DestroyFrameInfo(native);
-					}
-				}
-				finally
-				{
-					Module1.delete(native, (ulong)sizeof(Galberio.FrameInfo));
-					Module1.DestroyNativeString(&name);
-				}
-			}
+			Module1.LoadFromFile<Galberio.FrameInfo, FrameInfo>(fileName, this, &Module1.ConstructFrameInfo, &Module1.MapFrameInfo, &Module1.DestroyFrameInfo);
 		}
 	}
 
@@ -147,29 +81,7 @@ namespace Galberio.NET
 
 		void load(string fileName)
 		{
-			using (msclr.interop.marshal_context context = new msclr.interop.marshal_context())
-			{
-				std.StdString name;
-				Module1.ConstructFileName(&name, context.marshal_as(fileName));
-				Galberio.Settings* native = (Galberio.Settings*)Module1.@new((ulong)sizeof(Galberio.Settings));
-				try
-				{
-					Module1.ConstructSettings(native, &name);
-					try
-					{
-						Module1.MapSettings(native, this);
-					}
-					finally
-					{
-						Module1.DestroySettings(native);
-					}
-				}
-				finally
-				{
-					Module1.delete(native, (ulong)sizeof(Galberio.Settings));
-					Module1.DestroyNativeString(&name);
-				}
-			}
+			Module1.LoadFromFile<Galberio.Settings, Settings>(fileName, this, &Module1.ConstructSettings, &Module1.MapSettings, &Module1.DestroySettings);
 		}
 	}
 
@@ -188,29 +100,7 @@ namespace Galberio.NET
 
 		void load(string fileName)
 		{
-			using (msclr.interop.marshal_context context = new msclr.interop.marshal_context())
-			{
-				std.StdString name;
-				Module1.ConstructFileName(&name, context.marshal_as(fileName));
-				Galberio.Settings2D* native = (Galberio.Settings2D*)Module1.@new((ulong)sizeof(Galberio.Settings2D));
-				try
-				{
-					Module1.ConstructSettings2D(native, &name);
-					try
-					{
-						Module1.MapSettings2D(native, this);
-					}
-					finally
-					{
-						Module1.DestroySettings2D(native);
-					}
-				}
-				finally
-				{
-					Module1.delete(native, (ulong)sizeof(Galberio.Settings2D));
-					Module1.DestroyNativeString(&name);
-				}
-			}
+			Module1.LoadFromFile<Galberio.Settings2D, Settings2D>(fileName, this, &Module1.ConstructSettings2D, &Module1.MapSettings2D, &Module1.DestroySettings2D);
 		}
 	}
 }
