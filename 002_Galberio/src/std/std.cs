@@ -33,11 +33,11 @@ namespace std
 	public struct _One_then_variadic_args_t { }
 	public struct _Really_trivial_ptr_iterator_tag { }
 	public unsafe struct _Ref_count_base { public long _Uses; public void* _Block; public ulong _Bytes; }
-	public struct _System_error { }
+	public struct _System_error { runtime_error _Base; }
 	public struct _Trivially_copyable_ptr_iterator_tag { }
 	public struct _Unused_parameter { }
 	public struct _Zero_then_variadic_args_t { }
-	public struct bad_cast { }
+	public struct bad_cast { exception _Base; }
 	namespace chrono
 	{
 		public struct DurationMicroseconds { public long _MyRep; }
@@ -56,14 +56,14 @@ namespace std
 	public struct ie { }
 	public struct ih { }
 	public struct ij { }
-	public struct invalid_argument { }
+	public struct invalid_argument { logic_error _Base; }
 	public struct ios_base
 	{
-		public struct failure { }
+		public struct failure { system_error _Base; }
 	}
 	public struct la { }
 	public struct lh { }
-	public struct logic_error { }
+	public struct logic_error { exception _Base; }
 	public struct mb { }
 	public struct mh { }
 	public struct mj { }
@@ -75,9 +75,9 @@ namespace std
 	public unsafe struct ns { public double* _Ptr; }
 	public struct nt { }
 	public unsafe struct nu { public nq* _Myfirst; public nq* _Mylast; public nq* _Myend; }
-	public struct out_of_range { }
+	public struct out_of_range { logic_error _Base; }
 	public struct random_access_iterator_tag { }
-	public struct runtime_error { }
+	public struct runtime_error { exception _Base; }
 	public struct sj { public sk c; }
 	public struct sk { public sl _Base; }
 	public struct sl { public sp _Mypair; }
@@ -87,5 +87,5 @@ namespace std
 	public struct sp { public sr _Myval2; }
 	public struct sq { }
 	public unsafe struct sr { public _Container_proxy* _Myproxy; public exception_ptr** _Map; public ulong _Mapsize; public ulong _Myoff; public ulong _Mysize; }
-	public struct system_error { }
+	public struct system_error { _System_error _Base; }
 }
