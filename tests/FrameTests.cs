@@ -91,6 +91,7 @@ namespace Galberio.Tests
 			var proxy = (FrameCallbackProxy*)Module1.@new(8);
 			var copy = (FrameCallbackProxy*)Module1.@new(8);
 			Module1.BindFrameCallback(proxy, f => received = f);
+			Module1.BindFrameCallback(copy, f => { });
 			Module1.AssignFrameCallbackProxy(copy, proxy);
 			Module1.ReleaseFrameCallbackProxy(proxy);
 			Module1.InvokeFrameCallback(copy, native);

@@ -20,7 +20,7 @@ namespace Galberio.Tests
 		}
 
 		[Fact]
-		public void CameraIntrinsicsLoadEveryField()
+		public unsafe void CameraIntrinsicsLoadEveryField()
 		{
 			var i = new NET.CameraIntrinsics(Write("intrinsics.yml",
 				"CameraMatrix:\n  CX: 1.5\n  CY: 2.5\n  FX: 3.5\n  FY: 4.5\n# distortion\nDistortion:\n  K1: -0.25\n  K2: 0.125\n  K3: 6e-3\n  P1: 7\n  P2: -8\n"));
@@ -29,6 +29,12 @@ namespace Galberio.Tests
 
 			var sample = new NET.CameraIntrinsics(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "samples", "intrinsics.yml"));
 			Assert.Equal(958.42, sample.CameraMatrix.CX);
+
+			// A context disposed twice frees each of its copies once.
+			var context = new msclr.interop.marshal_context();
+			context.marshal_as("intrinsics.yml");
+			context.Dispose();
+			context.Dispose();
 		}
 
 		[Fact]

@@ -14,30 +14,30 @@ internal static class NativeMethods
 
     #region  Windows
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("Kernel32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("Kernel32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     public static unsafe extern void* DecodePointer(void* _Ptr);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("Kernel32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("Kernel32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     public static unsafe extern void* EncodePointer(void* _Ptr);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("Gdi32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("Gdi32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern int ChoosePixelFormat(IntPtr hdc, ref tagPIXELFORMATDESCRIPTOR pfd);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("Gdi32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("Gdi32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern int SetPixelFormat(IntPtr hdc, int iPixelFormat, ref tagPIXELFORMATDESCRIPTOR ppfd);
 
     /// <summary>
     /// This only presents a frame when the pixel format that was set requested double buffering.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("Gdi32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("Gdi32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern int SwapBuffers(IntPtr hdc);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("User32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("User32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern IntPtr GetDC(IntPtr hWnd);
 
     /// <summary>
@@ -45,15 +45,15 @@ internal static class NativeMethods
     /// before a GL context can be created on it.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("Opengl32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("Opengl32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern IntPtr wglCreateContext(IntPtr hdc);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("Opengl32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("Opengl32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern int wglMakeCurrent(IntPtr hdc, IntPtr hglrc);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("Kernel32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("Kernel32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern void Sleep(uint dwMilliseconds);
 
     [SuppressUnmanagedCodeSecurity]

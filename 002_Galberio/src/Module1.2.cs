@@ -621,7 +621,13 @@ internal static unsafe void ReleaseHqIterator(std.KeyIterator* a)
 
 internal static unsafe Galberio.NET.FrameCallbackProxy* AssignFrameCallbackProxy(Galberio.NET.FrameCallbackProxy* a, Galberio.NET.FrameCallbackProxy* A_0)
 {
+	// The handle a held until now is freed once the copy is made, so self-assignment is safe.
+	var _Old = *(long*)a;
 	CopyFrameCallbackHandle((FrameCallbackHandle*)a, (FrameCallbackHandle*)A_0);
+	if (_Old != 0)
+	{
+		GCHandle.FromIntPtr(new IntPtr(_Old)).Free();
+	}
 	return a;
 }
 
@@ -800,7 +806,12 @@ internal static unsafe void ReleaseProgressCallbackProxy(Galberio.NET.ProgressCa
 
 internal static unsafe Galberio.NET.ProgressCallbackProxy* AssignProgressCallbackProxy(Galberio.NET.ProgressCallbackProxy* a, Galberio.NET.ProgressCallbackProxy* A_0)
 {
+	var _Old = *(long*)a;
 	CopyProgressHandle((ProgressCallbackHandle*)a, (ProgressCallbackHandle*)A_0);
+	if (_Old != 0)
+	{
+		GCHandle.FromIntPtr(new IntPtr(_Old)).Free();
+	}
 	return a;
 }
 

@@ -234,7 +234,12 @@ internal partial class Module1 {
 
     internal static unsafe Galberio.NET.ProgressCallbackProxy* AssignProgressCallback(Galberio.NET.ProgressCallbackProxy* self, Galberio.NET.ProgressCallbackProxy* other)
     {
+      var _Old = *(long*)self;
       CopyProgressHandle((ProgressCallbackHandle*)self, (ProgressCallbackHandle*)other);
+      if (_Old != 0)
+      {
+        System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(_Old)).Free();
+      }
       return self;
     }
 
@@ -245,7 +250,12 @@ internal partial class Module1 {
 
     internal static unsafe Galberio.NET.FrameCallbackProxy* AssignFrameCallback(Galberio.NET.FrameCallbackProxy* self, Galberio.NET.FrameCallbackProxy* other)
     {
+      var _Old = *(long*)self;
       CopyFrameCallbackHandle((FrameCallbackHandle*)self, (FrameCallbackHandle*)other);
+      if (_Old != 0)
+      {
+        System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(_Old)).Free();
+      }
       return self;
     }
 

@@ -118,7 +118,8 @@ internal partial class Module1
 	public static extern unsafe void* EncodePointer(void* _Ptr);
 
 	/// <summary>
-	/// Every declaration from here on is Cdecl, sets SetLastError, and suppresses the per-call
+	/// Every declaration from here on is Cdecl (the Win32 WideCharToMultiByte and
+	/// MultiByteToWideChar are StdCall), sets SetLastError, and suppresses the per-call
 	/// unmanaged code permission walk. SetLastError makes the marshaller save the thread's last
 	/// Win32 error right after the call; read it with Marshal.GetLastWin32Error before the next
 	/// interop call overwrites it. Here p1 is the result slot: it must point at raw storage of the
@@ -1622,7 +1623,7 @@ internal partial class Module1
 	/// and the count includes the terminator. With p5 as 0 nothing is written and the required size
 	/// is returned. For UTF-8, p6 and p7 must be null or the call fails.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImport("GalberioNET.dll", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[System.Runtime.InteropServices.DllImport("GalberioNET.dll", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
@@ -1744,7 +1745,7 @@ internal partial class Module1
 	/// accented letter is 6 UTF-8 bytes and converts to 5 units, or 6 when p3 is -1, because the
 	/// terminator is then counted.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImport("GalberioNET.dll", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[System.Runtime.InteropServices.DllImport("GalberioNET.dll", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int MultiByteToWideChar(uint p0, uint p1, sbyte* p2, int p3, char* p4, int p5);

@@ -45,9 +45,13 @@ namespace msclr
 
             private unsafe void ReleaseNative()
             {
-                // Unlike UnmanagedString, the pointer is neither checked nor cleared here, so
-                // calling Dispose twice passes the same pointer to the free call again.
-                Module1.DeleteArray((void*)_ptr);
+                // As in UnmanagedString, clearing _ptr after freeing lets Dispose run twice
+                // without freeing twice.
+                if (_ptr != null)
+                {
+                    Module1.DeleteArray((void*)_ptr);
+                    _ptr = null;
+                }
             }
 
             protected virtual void Dispose(bool disposing)
