@@ -234,13 +234,7 @@ internal partial class Module1 {
 
     internal static unsafe Galberio.NET.ProgressCallbackProxy* AssignProgressCallback(Galberio.NET.ProgressCallbackProxy* self, Galberio.NET.ProgressCallbackProxy* other)
     {
-      var _Old = *(long*)self;
-      CopyProgressHandle((ProgressCallbackHandle*)self, (ProgressCallbackHandle*)other);
-      if (_Old != 0)
-      {
-        System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(_Old)).Free();
-      }
-      return self;
+      return AssignProgressCallbackProxy(self, other);
     }
 
     internal static unsafe std.mj* GetListPointer(std.mj* self)
@@ -250,13 +244,7 @@ internal partial class Module1 {
 
     internal static unsafe Galberio.NET.FrameCallbackProxy* AssignFrameCallback(Galberio.NET.FrameCallbackProxy* self, Galberio.NET.FrameCallbackProxy* other)
     {
-      var _Old = *(long*)self;
-      CopyFrameCallbackHandle((FrameCallbackHandle*)self, (FrameCallbackHandle*)other);
-      if (_Old != 0)
-      {
-        System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(_Old)).Free();
-      }
-      return self;
+      return AssignFrameCallbackProxy(self, other);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
