@@ -89,7 +89,7 @@ namespace Galberio.Tests
 
             Module1.ResetFunctionHolder(&copy);
             Module1.AssignFunctionHolder(&copy, &holder);
-            Assert.Equal(10L, *(long*)Module1.dca((std.sl*)&copy));
+            Assert.Equal(10L, *(long*)Module1.DequeMySize((std.sl*)&copy));
             Assert.Equal(21, rep->_Uses);
             Module1.DestroyFunctionHolder(&copy);
             Module1.DestroyFunctionHolder(&holder);

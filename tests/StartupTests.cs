@@ -23,7 +23,7 @@ namespace Galberio.Tests
                 run[i] = Module1.EncodePointer((void*)functions[i]);
             Module1.__onexitbegin_app_domain = run;
             Module1.__onexitend_app_domain = run + functions.Length;
-            System.Threading.Interlocked.Increment(ref Module1.brp);
+            System.Threading.Interlocked.Increment(ref Module1.ModuleUsers);
             calls.Clear();
         }
 
@@ -44,7 +44,7 @@ namespace Galberio.Tests
                 Module1.OnModuleUnload(null, EventArgs.Empty);
                 Module1.OnModuleUnload(null, EventArgs.Empty);
                 Assert.Equal(new[] { "second", "first" }, calls);
-                Assert.Equal(1, Module1.brp);
+                Assert.Equal(1, Module1.ModuleUsers);
             }
             finally { ClearExitList(); }
         }
@@ -69,7 +69,7 @@ namespace Galberio.Tests
         [Fact]
         public void ExitModuleDomainRunsCExitAtMostOnce()
         {
-            Assert.True(Module1.brr);
+            Assert.True(Module1.NativeStartedHere);
             int before = cexit_runs();
             try
             {
@@ -78,7 +78,7 @@ namespace Galberio.Tests
                 Assert.Equal(before + 1, cexit_runs());
                 Assert.Equal(__scrt_native_startup_state.uninitialized, Module1.__scrt_current_native_startup_state);
             }
-            finally { Module1.dfa(); }
+            finally { Module1.InitializeDefaultDomain(); }
         }
     }
 }

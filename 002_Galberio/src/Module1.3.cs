@@ -20,7 +20,7 @@ internal partial class Module1 {
 
     internal static unsafe void ConstructProgressCallback(std.ie* target, Galberio.NET.ProgressCallbackProxy* _Val, std.dd __unnamed001)
     {
-    	chc(target, (std.mb*)czh(GetProgressCallbackPointer(_Val)));
+    	StoreProgressCallback(target, (std.mb*)GetProgressCallbackAddress(GetProgressCallbackPointer(_Val)));
     }
 
     internal static unsafe Galberio.HandEye.CalibrationResidual* GetCalibrationResidualPointer(Galberio.HandEye.CalibrationResidual* _Ptr)
@@ -55,7 +55,7 @@ internal partial class Module1 {
 
     internal static unsafe void SortDoubleRange(double** _First, double** _Last)
     {
-    	czj(*_First, *_Last);
+    	SortDoubles(*_First, *_Last);
     }
 
     internal static unsafe double* GetDoublePointer(double* _Ptr)
@@ -68,7 +68,7 @@ internal partial class Module1 {
 
     internal static unsafe void CopyDoubleRange(std.fh* _It, double** _UIt)
     {
-    	cyr((std.ns*)_It, *_UIt);
+    	AssignDoubleIterator((std.ns*)_It, *_UIt);
     }
 
     internal static unsafe void DeleteFrameBuffer(std.ij* __unnamed000, Galberio.Frame* _Ptr)
@@ -182,7 +182,7 @@ internal partial class Module1 {
     {
 	    byte* _Result;
 
-	    _Result = czp(_First, _Last, _Dest);
+	    _Result = MoveByteRange(_First, _Last, _Dest);
 	    return (_Result);
     }
 
@@ -215,7 +215,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Always runs the destructor dqz; the 112-byte storage is released only when bit 0 of flags is
+    /// Always runs DestroySettings; the 112-byte storage is released only when bit 0 of flags is
     /// set, and every caller in this class passes 0, so the memory is never freed here.
     /// </summary>
     internal static unsafe void* DestroySettings(Galberio.Settings* settings, uint flags) {
@@ -249,9 +249,9 @@ internal partial class Module1 {
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ReserveFrameVector(std.nk* vector, ulong _Newcapacity) {
-      *(long*)csk((std.nn*)vector) = 0L;
-      *(long*)csj((std.nn*)vector) = 0L;
-      *(long*)csi((std.nn*)vector) = 0L;
+      *(long*)FrameVectorMyFirst((std.nn*)vector) = 0L;
+      *(long*)FrameVectorMyLast((std.nn*)vector) = 0L;
+      *(long*)FrameVectorMyEnd((std.nn*)vector) = 0L;
       bool result;
       // A requested capacity of zero allocates nothing and returns false, leaving all three
       // pointers null.
@@ -259,14 +259,14 @@ internal partial class Module1 {
         result = false;
       }
       else {
-        // Requests above the max size reported by cyt go to cys before any allocation is
+        // Requests above FrameVectorMaxSize go to ThrowVectorTooLong before any allocation is
         // attempted.
-        if (_Newcapacity > cyt(vector))
-          cys();
+        if (_Newcapacity > FrameVectorMaxSize(vector))
+          ThrowVectorTooLong();
         std.nq* _Newvec = AllocateFrameArray(GetVectorProxyBase((std.nn*)vector), _Newcapacity);
-        *(long*)csk((std.nn*)vector) = (long)_Newvec;
-        *(long*)csj((std.nn*)vector) = *(long*)csk((std.nn*)vector);
-        *(long*)csi((std.nn*)vector) = *(long*)csk((std.nn*)vector) + (long)_Newcapacity * 8L;
+        *(long*)FrameVectorMyFirst((std.nn*)vector) = (long)_Newvec;
+        *(long*)FrameVectorMyLast((std.nn*)vector) = *(long*)FrameVectorMyFirst((std.nn*)vector);
+        *(long*)FrameVectorMyEnd((std.nn*)vector) = *(long*)FrameVectorMyFirst((std.nn*)vector) + (long)_Newcapacity * 8L;
         result = true;
       }
       return (result);
@@ -360,7 +360,7 @@ internal partial class Module1 {
     internal static unsafe std.nt* EmplaceVectorBack(std.nt* vector, std._One_then_variadic_args_t __unnamed000, std.nl* _Val1)
     {
 	    GetVectorBasePointer(_Val1);
-	    czw((std.nu*)vector);
+	    ConstructEmptyVector((std.nu*)vector);
 	    return (vector);
     }
 
@@ -369,13 +369,13 @@ internal partial class Module1 {
 	    long _Result;
 
 	    std.random_access_iterator_tag _Ignored;
-	    _Result = dac(_First, _Last, _Ignored);
+	    _Result = GetFrameDistance(_First, _Last, _Ignored);
 	    return (_Result);
     }
 
     internal static unsafe std.nq* CopyFrameRange(std.nk* vector, Galberio.Frame* _First, Galberio.Frame* _Last, std.nq* _Dest)
     {
-	    std.nq* _Result = dad(_First, _Last, _Dest, GetVectorProxyBase((std.nn*)vector));
+	    std.nq* _Result = CopyFrameAddresses(_First, _Last, _Dest, GetVectorProxyBase((std.nn*)vector));
 	    return (_Result);
     }
 
@@ -407,7 +407,7 @@ internal partial class Module1 {
     {
 	    double* _Result;
 
-	    _Result = dag(_First, _Last, _Dest);
+	    _Result = MoveDoubleRange(_First, _Last, _Dest);
 	    return (_Result);
     }
 
@@ -466,7 +466,7 @@ internal partial class Module1 {
     	Galberio.Frame* _Param1;
 
         _Param1 = GetFrameValue(frame);
-    	dak(GetFrameCallbackHandle(_Obj), _Param1);
+    	InvokeFrameDelegate(GetFrameCallbackHandle(_Obj), _Param1);
     }
 
     internal static unsafe Galberio.NET.ProgressCallbackProxy* GetProgressCallbackHandle(Galberio.NET.ProgressCallbackProxy* _Arg)
@@ -527,7 +527,7 @@ internal partial class Module1 {
 
         _Unnamed0 = GetCalibrationInputCopy(source);
     	// Builds a new CalibrationInput in place at _Ptr by copying from source, using 136 bytes.
-    	esh((Galberio.HandEye.CalibrationInput*)PlacementNew(136, (void*)_Ptr), _Unnamed0);
+    	ConstructCalibrationInput((Galberio.HandEye.CalibrationInput*)PlacementNew(136, (void*)_Ptr), _Unnamed0);
     }
 
     internal static unsafe void InvokeProgressCallbackWithValue(Galberio.NET.ProgressCallbackProxy* _Obj, double* progress, std.gu* transform)
@@ -541,7 +541,7 @@ internal partial class Module1 {
     	// The progress value is read from the pointer here, so the callback receives a copy and
     	// not the address.
     	_Param1 = *GetDoubleValuePointer(progress);
-    	cab(_ProgressCallbackProxy, _Param1, _Param2);
+    	InvokeProgressDelegate(_ProgressCallbackProxy, _Param1, _Param2);
     }
 
     internal static unsafe std.nq* OffsetVectorPointer(std.nq* _Src, long __unnamed001)
@@ -613,28 +613,28 @@ internal partial class Module1 {
 
     internal static unsafe void DestroyFunctionHolder(std.sj* holder)
     {
-    	dbk((std.sk*)holder);
+    	DestroyDeque((std.sk*)holder);
     }
 
     internal static unsafe std.sj* AssignFunctionHolder(std.sj* holder, std.sj* other)
     {
-    	dbl((std.sk*)holder, (std.sk*)other);
+    	AssignDeque((std.sk*)holder, (std.sk*)other);
     	return (holder);
     }
 
     internal static unsafe void ClearFunctionHolder(std.sj* holder)
     {
-    	dbp((std.sk*)holder);
+    	ClearDeque((std.sk*)holder);
     }
 
     internal static unsafe void SetFunctionHolderException(std.sj* holder, std.exception_ptr* _Val)
     {
-    	dbq((std.sk*)holder, _Val);
+    	PushDequeBack((std.sk*)holder, _Val);
     }
 
     internal static unsafe std.exception_ptr* GetFunctionHolderException(std.sj* holder)
     {
-	    std.exception_ptr* _Result = dbr((std.sk*)holder);
+	    std.exception_ptr* _Result = GetDequeFront((std.sk*)holder);
 	    return (_Result);
     }
 
@@ -660,14 +660,14 @@ internal partial class Module1 {
 
     internal static unsafe void ClearDequeBase(std.sl* deque)
     {
-    	dcg(deque);
+    	TidyDeque(deque);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsDequeEmpty(std.sk* deque) {
       bool result;
-      // The deque counts as empty exactly when the size field read through dca is zero.
-      if (*(long*)dca((std.sl*)deque) == 0L) {
+      // The deque counts as empty exactly when the size field read through DequeMySize is zero.
+      if (*(long*)DequeMySize((std.sl*)deque) == 0L) {
         result = true;
       }
       else {
@@ -682,14 +682,14 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void MoveDequeContents(std.sk* deque, std.sk* _Right, std.dd __unnamed001) {
       SwapDequeContainers((std.sl*)deque, (std.sl*)_Right);
-      *(long*)dcd((std.sl*)deque) = *(long*)dcd((std.sl*)_Right);
-      *(long*)dcc((std.sl*)deque) = *(long*)dcc((std.sl*)_Right);
-      *(long*)dcb((std.sl*)deque) = *(long*)dcb((std.sl*)_Right);
-      *(long*)esq((std.sl*)deque) = *(long*)esq((std.sl*)_Right);
-      *(long*)dcd((std.sl*)_Right) = 0L;
-      *(long*)dcc((std.sl*)_Right) = 0L;
-      *(long*)dcb((std.sl*)_Right) = 0L;
-      *(long*)esq((std.sl*)_Right) = 0L;
+      *(long*)DequeMap((std.sl*)deque) = *(long*)DequeMap((std.sl*)_Right);
+      *(long*)DequeMapSize((std.sl*)deque) = *(long*)DequeMapSize((std.sl*)_Right);
+      *(long*)DequeMyOff((std.sl*)deque) = *(long*)DequeMyOff((std.sl*)_Right);
+      *(long*)DequeMySize((std.sl*)deque) = *(long*)DequeMySize((std.sl*)_Right);
+      *(long*)DequeMap((std.sl*)_Right) = 0L;
+      *(long*)DequeMapSize((std.sl*)_Right) = 0L;
+      *(long*)DequeMyOff((std.sl*)_Right) = 0L;
+      *(long*)DequeMySize((std.sl*)_Right) = 0L;
     }
 
     internal static unsafe std.sk* InitializeDeque(std.sk* deque) {
@@ -711,7 +711,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.exception_ptr* GetDequeIteratorException(std.sn* iterator) {
-      std.exception_ptr* result = dcq((std.so*)iterator);
+      std.exception_ptr* result = DereferenceDequeIterator((std.so*)iterator);
       return result;
     }
 
@@ -724,24 +724,24 @@ internal partial class Module1 {
     internal static unsafe void SwapDequeContainers(std.sl* deque, std.sl* _Right) {
       std.sr* _Left_proxy = GetDequeProxyPointer(deque);
       std.sr* _Right_proxy = GetDequeProxyPointer(_Right);
-      bwc((std._Container_base12*)_Left_proxy, (std._Container_base12*)_Right_proxy);
+      SwapContainerProxies((std._Container_base12*)_Left_proxy, (std._Container_base12*)_Right_proxy);
     }
 
     internal static unsafe void DestroyDequeContainer(std.sl* deque) {
       std.sr* _Proxy = GetDequeProxyPointer(deque);
-      bwb((std._Container_base12*)_Proxy);
+      FreeContainerProxy((std._Container_base12*)_Proxy);
     }
 
     internal static unsafe std.sl* ConstructDequeWithZeroArgs(std.sl* deque) {
       std._Zero_then_variadic_args_t _Unnamed = new std._Zero_then_variadic_args_t();
       ConstructDequeMapZeroArgs((std.sp*)deque, _Unnamed);
-      dcx(deque);
+      AllocateDequeProxy(deque);
       return deque;
     }
 
     internal static unsafe ulong GetDequeOffset(std.sl* deque, ulong _Off) {
       std.sr* _Dest = GetDequeContainerPointer(deque);
-      ulong _Result = dcs(_Dest, _Off);
+      ulong _Result = GetDequeBlock(_Dest, _Off);
       return _Result;
     }
 
@@ -758,17 +758,17 @@ internal partial class Module1 {
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std.sn* AddDequeIterators(std.sn* iterator, std.sn* other) {
-      dcp((std.so*)iterator, (std.so*)other);
+      AssignDequeIterator((std.so*)iterator, (std.so*)other);
       return iterator;
     }
 
     internal static unsafe std.sn* SubtractDequeOffset(std.sn* iterator, long _Off) {
-      std.sn* result = ddb(iterator, -_Off);
+      std.sn* result = AdvanceDequeIterator(iterator, -_Off);
       return result;
     }
 
     internal static unsafe std.sn* AddDequeIteratorOffset(std.sn* iterator, ulong _Off, std._Container_base12* _Pdeque) {
-      dcp((std.so*)iterator, _Off, _Pdeque);
+      ConstructDequeIterator((std.so*)iterator, _Off, _Pdeque);
       return iterator;
     }
 
@@ -832,14 +832,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ConstructDequeIterator(std.so* iterator, std.sr* _Pdeque) {
-      bvw((std._Iterator_base12*)iterator, (std._Container_base12*)_Pdeque);
+      AttachIteratorBase((std._Iterator_base12*)iterator, (std._Container_base12*)_Pdeque);
     }
 
     internal static unsafe void ThrowStdException(std.exception* _Arg)
     {
     	std.dd _IGNORED;
 
-        dea(GetStdExceptionValue(_Arg), _IGNORED);
+        RaiseStdException(GetStdExceptionValue(_Arg), _IGNORED);
     }
 
     internal static unsafe std.sm* GetDequeMapValue(std.sm* _Arg)
@@ -854,7 +854,7 @@ internal partial class Module1 {
       std.sm* _Arg = GetDequeAllocatorValue(_Al);
       std._One_then_variadic_args_t _Unnamed = new std._One_then_variadic_args_t();
       EmplaceDequeMapBack((std.sp*)deque, _Unnamed, _Arg);
-      dcx(deque);
+      AllocateDequeProxy(deque);
       return deque;
     }
 
@@ -912,7 +912,7 @@ internal partial class Module1 {
 
     internal static unsafe std.sp* ConstructDequeMapZeroArgs(std.sp* map, std._Zero_then_variadic_args_t tag) {
       std.sm* _Ignored = GetDequeMapAllocatorValue((std.sm*)map);
-      ddx((std.sr*)map);
+      InitializeDequeContainer((std.sr*)map);
       return map;
     }
 
@@ -975,7 +975,7 @@ internal partial class Module1 {
 
     internal static unsafe std.sp* EmplaceDequeMapBack(std.sp* map, std._One_then_variadic_args_t __unnamed000, std.sm* _Val1) {
       std.sm* _Ignored = GetDequeAllocatorValue(_Val1);
-      ddx((std.sr*)map);
+      InitializeDequeContainer((std.sr*)map);
       return map;
     }
 
@@ -1005,7 +1005,7 @@ internal partial class Module1 {
 
     internal static unsafe std.exception_ptr** CopyExceptionPtrRange(std.exception_ptr** _First, std.exception_ptr** _Last, std.exception_ptr** _Dest, std.sq* __unnamed003, std._Really_trivial_ptr_iterator_tag __unnamed004, std.dd __unnamed005)
     {
-	    std.exception_ptr** _Result = dem(_First, _Last, _Dest);
+	    std.exception_ptr** _Result = MoveExceptionPtrRange(_First, _Last, _Dest);
 	    return (_Result);
     }
 
@@ -1088,10 +1088,10 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsNativeStartupComplete() {
       int result;
-      // Returns false when both groups hold: either dew is false or bro is set, and either dex is
-      // false, bru is set, or native startup has moved past uninitialized. Otherwise it returns
-      // true.
-      if ((!dew() || bro) && (!dex() || bru || __scrt_current_native_startup_state != __scrt_native_startup_state.uninitialized))
+      // Returns false when both groups hold: either HasPerProcessStartup is false or
+      // PerProcessStarted is set, and either HasNativeStartup is false, NativeStarted is set, or
+      // native startup has moved past uninitialized. Otherwise it returns true.
+      if ((!HasPerProcessStartup() || PerProcessStarted) && (!HasNativeStartup() || NativeStarted || __scrt_current_native_startup_state != __scrt_native_startup_state.uninitialized))
       {
         result = 0;
       }
@@ -1105,20 +1105,19 @@ internal partial class Module1 {
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool GetManagedStartupFlag() {
-      bool brm_info = brm;
-      return brm_info;
+      return ManagedStartupFlag;
     }
 
     internal static void ResetStartupStateA() {
-      brq = 0;
+      DomainStarted = 0;
     }
 
     internal static void ResetStartupStateB() {
-      brh = 0;
+      UnloadStarted = 0;
     }
 
     internal static void ResetStartupFlag() {
-      brs = false;
+      StartupFlag = false;
     }
 
     internal static void ResetProgressFlagA() {
@@ -1139,9 +1138,10 @@ internal partial class Module1 {
 
     [System.Security.SecuritySafeCritical]
     internal static unsafe void OnDefaultAppDomainLoadFailed(d.LanguageSupport* support) {
-      // The message is stored before dfa runs, so a failure inside it is reported with this text.
+      // The message is stored before InitializeDefaultDomain runs, so a failure inside it is
+      // reported with this text.
       SetHandleString((tg*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-      dfa();
+      InitializeDefaultDomain();
     }
 
     [System.Security.SecurityCritical]
@@ -1166,15 +1166,15 @@ internal partial class Module1 {
       // This must run in the default AppDomain; the assert only checks it in debug builds.
       System.Diagnostics.Debug.Assert(System.AppDomain.CurrentDomain.IsDefaultAppDomain(), "This function must be called in the default domain");
       _exit_callback();
-      bro = false;
-      // The C runtime is shut down and the startup state reset only when brr is set, and brr is
-      // then cleared so that a later call does not run _cexit twice.
-      if (brr) {
+      PerProcessStarted = false;
+      // The C runtime is shut down and the startup state reset only when NativeStartedHere is set,
+      // and NativeStartedHere is then cleared so that a later call does not run _cexit twice.
+      if (NativeStartedHere) {
           _cexit();
           __scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-          brr = false;
+          NativeStartedHere = false;
       }
-      bru = false;
+      NativeStarted = false;
       int result = 0;
       return result;
     }
@@ -1183,13 +1183,13 @@ internal partial class Module1 {
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Security.SecurityCritical]
     internal static void OnModuleUnload(object sender, System.EventArgs e) {
-      // Runs only when brq is nonzero, and the exchange on brh makes sure only the first caller
-      // gets through, even when several threads arrive at once.
-      if (brq != 0 && System.Threading.Interlocked.Exchange(ref brh, 1) == 0) {
+      // Runs only when DomainStarted is nonzero, and the exchange on UnloadStarted makes sure only
+      // the first caller gets through, even when several threads arrive at once.
+      if (DomainStarted != 0 && System.Threading.Interlocked.Exchange(ref UnloadStarted, 1) == 0) {
         bool flag;
-        // The decrement of brp decides whether this was the last user; only then does dfr run,
+        // ModuleUsers falling to zero marks the last user; only then does ShutdownDefaultDomain run,
         // after the exit callback.
-        if (System.Threading.Interlocked.Decrement(ref brp) == 0)
+        if (System.Threading.Interlocked.Decrement(ref ModuleUsers) == 0)
         {
           flag = true;
         }
@@ -1202,7 +1202,7 @@ internal partial class Module1 {
         // zero.
         InvokeAppExitCallback();
         if (flag2)
-          dfr();
+          ShutdownDefaultDomain();
       }
     }
 
@@ -1213,7 +1213,7 @@ internal partial class Module1 {
       System.Exception unloadHandlerException = null;
       bool flag;
       try {
-        if (System.Threading.Interlocked.Decrement(ref brp) == 0)
+        if (System.Threading.Interlocked.Decrement(ref ModuleUsers) == 0)
         {
           flag = true;
         }
@@ -1224,7 +1224,7 @@ internal partial class Module1 {
         bool flag2 = flag;
         InvokeAppExitCallback();
         if (flag2)
-          dfr();
+          ShutdownDefaultDomain();
       }
       catch (System.Exception caughtException) {
         unloadHandlerException = caughtException;

@@ -91,7 +91,7 @@ internal static unsafe void DestroyCalibrationOutput(Galberio.HandEye.Calibratio
 /// <summary>
 /// Copy construction: the pose is copied and the detection result copy-constructed from the source.
 /// </summary>
-internal static unsafe void esh(Galberio.HandEye.CalibrationInput* a, Galberio.HandEye.CalibrationInput* source)
+internal static unsafe void ConstructCalibrationInput(Galberio.HandEye.CalibrationInput* a, Galberio.HandEye.CalibrationInput* source)
 {
 	a->_Pose = source->_Pose;
 	ConstructDetectionResult(&a->_Detection, &source->_Detection);
@@ -114,7 +114,7 @@ internal static unsafe void InitException(std.exception* a)
 /// <summary>
 /// Raises the native exception as a managed one carrying its message.
 /// </summary>
-internal static unsafe void dea(std.exception* _Arg, std.dd __unnamed001)
+internal static unsafe void RaiseStdException(std.exception* _Arg, std.dd __unnamed001)
 {
 	throw new Exception(_Arg->_Data._What == null ? "Unknown exception" : new string(_Arg->_Data._What));
 }
@@ -286,7 +286,7 @@ internal static unsafe FrameCallbackHandle* AllocateFrameCallbackHandle(FrameCal
 /// The delegate gets a managed Frame holding its own reference to the native frame, so it may keep
 /// the frame after the native caller destroys its own.
 /// </summary>
-internal static unsafe void dak(Galberio.NET.FrameCallbackProxy* a, Galberio.Frame* frame)
+internal static unsafe void InvokeFrameDelegate(Galberio.NET.FrameCallbackProxy* a, Galberio.Frame* frame)
 {
 	GetFrameCallback((FrameCallbackHandle*)a)(new Galberio.NET.Frame(frame));
 }
@@ -295,13 +295,13 @@ internal static unsafe void dak(Galberio.NET.FrameCallbackProxy* a, Galberio.Fra
 /// <summary>
 /// The transform has no managed counterpart, so only the progress value reaches the delegate.
 /// </summary>
-internal static unsafe void cab(Galberio.NET.ProgressCallbackProxy* a, double progress, std.gu* transform)
+internal static unsafe void InvokeProgressDelegate(Galberio.NET.ProgressCallbackProxy* a, double progress, std.gu* transform)
 {
 	GetProgressCallback((ProgressCallbackHandle*)a)(progress);
 }
 
 
-internal static unsafe void* czh(Galberio.NET.ProgressCallbackProxy* _Arg)
+internal static unsafe void* GetProgressCallbackAddress(Galberio.NET.ProgressCallbackProxy* _Arg)
 {
 	return _Arg;
 }
@@ -310,7 +310,7 @@ internal static unsafe void* czh(Galberio.NET.ProgressCallbackProxy* _Arg)
 /// <summary>
 /// The target keeps its own copy of the proxy, with its own GC handle to the same delegate.
 /// </summary>
-internal static unsafe void chc(std.ie* target, std.mb* _Proxy)
+internal static unsafe void StoreProgressCallback(std.ie* target, std.mb* _Proxy)
 {
 	CopyProgressHandle((ProgressCallbackHandle*)target, (ProgressCallbackHandle*)_Proxy);
 }
@@ -493,31 +493,31 @@ internal static unsafe void* CalibrationResidualVectorMyLast(std.CalibrationResi
 }
 
 
-internal static unsafe void* csk(std.nn* vector)
+internal static unsafe void* FrameVectorMyFirst(std.nn* vector)
 {
 	return &vector->_Myfirst;
 }
 
 
-internal static unsafe void* csj(std.nn* vector)
+internal static unsafe void* FrameVectorMyLast(std.nn* vector)
 {
 	return &vector->_Mylast;
 }
 
 
-internal static unsafe void* csi(std.nn* vector)
+internal static unsafe void* FrameVectorMyEnd(std.nn* vector)
 {
 	return &vector->_Myend;
 }
 
 
-internal static unsafe ulong cyt(std.nk* vector)
+internal static unsafe ulong FrameVectorMaxSize(std.nk* vector)
 {
 	return GetFrameVectorMaxSize(GetVectorProxyBase((std.nn*)vector));
 }
 
 
-internal static unsafe void cys()
+internal static unsafe void ThrowVectorTooLong()
 {
 	fixed (byte* _Message = System.Text.Encoding.ASCII.GetBytes("vector too long\0"))
 	{
@@ -609,7 +609,7 @@ internal static ulong ComputeMaxCountBytes16(ulong _Count)
 /// <summary>
 /// Starts the three pointers of a new vector at null: no storage yet.
 /// </summary>
-internal static unsafe void czw(std.nu* vector)
+internal static unsafe void ConstructEmptyVector(std.nu* vector)
 {
 	vector->_Myfirst = null;
 	vector->_Mylast = null;
@@ -617,7 +617,7 @@ internal static unsafe void czw(std.nu* vector)
 }
 
 
-internal static unsafe long dac(Galberio.Frame* _First, Galberio.Frame* _Last, std.random_access_iterator_tag __unnamed002)
+internal static unsafe long GetFrameDistance(Galberio.Frame* _First, Galberio.Frame* _Last, std.random_access_iterator_tag __unnamed002)
 {
 	return ((byte*)_Last - (byte*)_First) / 16;
 }
@@ -627,7 +627,7 @@ internal static unsafe long dac(Galberio.Frame* _First, Galberio.Frame* _Last, s
 /// Fills the slots from _Dest on with the address of each frame in [_First, _Last) and returns
 /// the slot after the last one written.
 /// </summary>
-internal static unsafe std.nq* dad(Galberio.Frame* _First, Galberio.Frame* _Last, std.nq* _Dest, std.nl* allocator)
+internal static unsafe std.nq* CopyFrameAddresses(Galberio.Frame* _First, Galberio.Frame* _Last, std.nq* _Dest, std.nl* allocator)
 {
 	for (byte* _Ptr = (byte*)_First; _Ptr != (byte*)_Last; _Ptr += 16)
 	{
@@ -663,7 +663,7 @@ internal static unsafe void DestroyIteratorBase(std._Iterator_base12* a)
 /// Puts a new iterator at the head of the container's iterator list; against a container with
 /// no proxy the iterator stays unattached.
 /// </summary>
-internal static unsafe void bvw(std._Iterator_base12* a, std._Container_base12* _Parent)
+internal static unsafe void AttachIteratorBase(std._Iterator_base12* a, std._Container_base12* _Parent)
 {
 	ResetIteratorBase(a);
 	std._Iterator_base12** _Pfirst = _Parent == null ? null : GetIteratorBaseSlot(_Parent);
@@ -679,7 +679,7 @@ internal static unsafe void bvw(std._Iterator_base12* a, std._Container_base12* 
 /// <summary>
 /// Detaches every iterator of the container and frees its proxy.
 /// </summary>
-internal static unsafe void bwb(std._Container_base12* a)
+internal static unsafe void FreeContainerProxy(std._Container_base12* a)
 {
 	std._Iterator_base12** _Pfirst = GetIteratorBaseSlot(a);
 	if (_Pfirst != null)
@@ -697,7 +697,7 @@ internal static unsafe void bwb(std._Container_base12* a)
 /// <summary>
 /// Exchanges the proxies, so each container's iterators follow its contents.
 /// </summary>
-internal static unsafe void bwc(std._Container_base12* a, std._Container_base12* _Right)
+internal static unsafe void SwapContainerProxies(std._Container_base12* a, std._Container_base12* _Right)
 {
 	std._Container_proxy* _Proxy = a->_Myproxy;
 	a->_Myproxy = _Right->_Myproxy;
@@ -718,7 +718,7 @@ internal static unsafe void AssignFrameIteratorBase(std.FrameIteratorBase* a, st
 	if (a->_Base._Myproxy != _Right->_Base._Myproxy)
 	{
 		DestroyIteratorBase(&a->_Base);
-		bvw(&a->_Base, _Right->_Base._Myproxy == null ? null : _Right->_Base._Myproxy->_Mycont);
+		AttachIteratorBase(&a->_Base, _Right->_Base._Myproxy == null ? null : _Right->_Base._Myproxy->_Mycont);
 	}
 	a->_Ptr = _Right->_Ptr;
 }
@@ -740,7 +740,7 @@ internal static unsafe bool AreKeyIteratorsEqual(std.KeyIterator* a, std.KeyIter
 
 internal static unsafe void ReleaseContainerProxy(std.ProxyContainerBase* a)
 {
-	bwb((std._Container_base12*)a);
+	FreeContainerProxy((std._Container_base12*)a);
 }
 
 
@@ -758,16 +758,16 @@ internal static unsafe void ResetContainerProxy(std.ProxyContainerBase* a)
 
 internal static unsafe void DestroyProxyStorage(std.ProxyStorageBase* a)
 {
-	bwb((std._Container_base12*)a);
+	FreeContainerProxy((std._Container_base12*)a);
 }
 
 
 /// <summary>
 /// Destroys the elements, then frees the proxy.
 /// </summary>
-internal static unsafe void dbk(std.sk* deque)
+internal static unsafe void DestroyDeque(std.sk* deque)
 {
-	dcg((std.sl*)deque);
+	TidyDeque((std.sl*)deque);
 	DestroyDequeContainer((std.sl*)deque);
 }
 
@@ -775,21 +775,21 @@ internal static unsafe void dbk(std.sk* deque)
 /// <summary>
 /// Replaces the contents with copies of _Right's elements, in order.
 /// </summary>
-internal static unsafe void dbl(std.sk* deque, std.sk* _Right)
+internal static unsafe void AssignDeque(std.sk* deque, std.sk* _Right)
 {
 	if (deque != _Right)
 	{
 		std.sr* _Source = GetDequeContainerPointer((std.sl*)_Right);
-		dcg((std.sl*)deque);
+		TidyDeque((std.sl*)deque);
 		for (ulong _Index = 0; _Index < _Source->_Mysize; ++_Index)
 		{
-			dbq(deque, _Source->_Map[GetDequeOffset((std.sl*)_Right, _Source->_Myoff + _Index)]);
+			PushDequeBack(deque, _Source->_Map[GetDequeOffset((std.sl*)_Right, _Source->_Myoff + _Index)]);
 		}
 	}
 }
 
 
-internal static unsafe void dbp(std.sk* deque)
+internal static unsafe void ClearDeque(std.sk* deque)
 {
 	ClearDequeBase((std.sl*)deque);
 }
@@ -799,7 +799,7 @@ internal static unsafe void dbp(std.sk* deque)
 /// Appends a copy of _Val. A full map is replaced by one twice the size (at least 8 entries)
 /// that lists the blocks in order from the front.
 /// </summary>
-internal static unsafe void dbq(std.sk* deque, std.exception_ptr* _Val)
+internal static unsafe void PushDequeBack(std.sk* deque, std.exception_ptr* _Val)
 {
 	std.sr* _Deque = GetDequeContainerPointer((std.sl*)deque);
 	std.sm* _Allocator = GetDequeMapBase((std.sl*)deque);
@@ -807,9 +807,9 @@ internal static unsafe void dbq(std.sk* deque, std.exception_ptr* _Val)
 	{
 		ulong _Newsize = _Deque->_Mapsize == 0 ? 8UL : _Deque->_Mapsize * 2;
 		std.exception_ptr** _Newmap = AllocateDequeMap((std.sq*)_Allocator, _Newsize);
-		ulong _Front = dcs(_Deque, _Deque->_Myoff);
-		std.exception_ptr** _Next = dem(_Deque->_Map + _Front, _Deque->_Map + _Deque->_Mapsize, _Newmap);
-		_Next = dem(_Deque->_Map, _Deque->_Map + _Front, _Next);
+		ulong _Front = GetDequeBlock(_Deque, _Deque->_Myoff);
+		std.exception_ptr** _Next = MoveExceptionPtrRange(_Deque->_Map + _Front, _Deque->_Map + _Deque->_Mapsize, _Newmap);
+		_Next = MoveExceptionPtrRange(_Deque->_Map, _Deque->_Map + _Front, _Next);
 		FillBytes((sbyte*)_Next, (_Newsize - _Deque->_Mapsize) * 8, 0);
 		if (_Deque->_Map != null)
 		{
@@ -819,7 +819,7 @@ internal static unsafe void dbq(std.sk* deque, std.exception_ptr* _Val)
 		_Deque->_Mapsize = _Newsize;
 		_Deque->_Myoff = 0;
 	}
-	ulong _Block = dcs(_Deque, _Deque->_Myoff + _Deque->_Mysize);
+	ulong _Block = GetDequeBlock(_Deque, _Deque->_Myoff + _Deque->_Mysize);
 	if (_Deque->_Map[_Block] == null)
 	{
 		_Deque->_Map[_Block] = AllocateDequeMapBlocks(_Allocator, 1);
@@ -832,40 +832,34 @@ internal static unsafe void dbq(std.sk* deque, std.exception_ptr* _Val)
 /// <summary>
 /// Returns the front element, or null when the deque is empty.
 /// </summary>
-internal static unsafe std.exception_ptr* dbr(std.sk* deque)
+internal static unsafe std.exception_ptr* GetDequeFront(std.sk* deque)
 {
 	std.sr* _Deque = GetDequeContainerPointer((std.sl*)deque);
 	return _Deque->_Mysize == 0 ? null : _Deque->_Map[GetDequeOffset((std.sl*)deque, _Deque->_Myoff)];
 }
 
 
-internal static unsafe void* dca(std.sl* deque)
+internal static unsafe void* DequeMySize(std.sl* deque)
 {
 	return &GetDequeContainerPointer(deque)->_Mysize;
 }
 
 
-internal static unsafe void* dcd(std.sl* deque)
+internal static unsafe void* DequeMap(std.sl* deque)
 {
 	return &GetDequeContainerPointer(deque)->_Map;
 }
 
 
-internal static unsafe void* dcc(std.sl* deque)
+internal static unsafe void* DequeMapSize(std.sl* deque)
 {
 	return &GetDequeContainerPointer(deque)->_Mapsize;
 }
 
 
-internal static unsafe void* dcb(std.sl* deque)
+internal static unsafe void* DequeMyOff(std.sl* deque)
 {
 	return &GetDequeContainerPointer(deque)->_Myoff;
-}
-
-
-internal static unsafe void* esq(std.sl* deque)
-{
-	return &GetDequeContainerPointer(deque)->_Mysize;
 }
 
 
@@ -873,13 +867,13 @@ internal static unsafe void* esq(std.sl* deque)
 /// Destroys the elements and frees their blocks and the map, leaving an empty deque that keeps
 /// its proxy.
 /// </summary>
-internal static unsafe void dcg(std.sl* deque)
+internal static unsafe void TidyDeque(std.sl* deque)
 {
 	std.sr* _Deque = GetDequeContainerPointer(deque);
 	std.sm* _Allocator = GetDequeMapBase(deque);
 	for (ulong _Index = 0; _Index < _Deque->_Mysize; ++_Index)
 	{
-		DeallocateExceptionPtr(_Allocator, _Deque->_Map[dcs(_Deque, _Deque->_Myoff + _Index)]);
+		DeallocateExceptionPtr(_Allocator, _Deque->_Map[GetDequeBlock(_Deque, _Deque->_Myoff + _Index)]);
 	}
 	for (ulong _Block = 0; _Block < _Deque->_Mapsize; ++_Block)
 	{
@@ -899,10 +893,10 @@ internal static unsafe void dcg(std.sl* deque)
 }
 
 
-internal static unsafe std.exception_ptr* dcq(std.so* iterator)
+internal static unsafe std.exception_ptr* DereferenceDequeIterator(std.so* iterator)
 {
 	std.sr* _Deque = (std.sr*)iterator->_Base._Myproxy->_Mycont;
-	return _Deque->_Map[dcs(_Deque, iterator->_Myoff)];
+	return _Deque->_Map[GetDequeBlock(_Deque, iterator->_Myoff)];
 }
 
 
@@ -910,7 +904,7 @@ internal static unsafe std.exception_ptr* dcq(std.so* iterator)
 /// Each block holds one 16-byte element, so the block of an offset is the offset wrapped to
 /// the map size, which is a power of two.
 /// </summary>
-internal static unsafe ulong dcs(std.sr* deque, ulong _Off)
+internal static unsafe ulong GetDequeBlock(std.sr* deque, ulong _Off)
 {
 	return _Off & (deque->_Mapsize - 1);
 }
@@ -919,12 +913,12 @@ internal static unsafe ulong dcs(std.sr* deque, ulong _Off)
 /// <summary>
 /// Assignment: takes _Right's container and position.
 /// </summary>
-internal static unsafe void dcp(std.so* iterator, std.so* _Right)
+internal static unsafe void AssignDequeIterator(std.so* iterator, std.so* _Right)
 {
 	if (iterator->_Base._Myproxy != _Right->_Base._Myproxy)
 	{
 		DestroyIteratorBase(&iterator->_Base);
-		bvw(&iterator->_Base, _Right->_Base._Myproxy == null ? null : _Right->_Base._Myproxy->_Mycont);
+		AttachIteratorBase(&iterator->_Base, _Right->_Base._Myproxy == null ? null : _Right->_Base._Myproxy->_Mycont);
 	}
 	iterator->_Myoff = _Right->_Myoff;
 }
@@ -933,21 +927,21 @@ internal static unsafe void dcp(std.so* iterator, std.so* _Right)
 /// <summary>
 /// Construction: the iterator starts at _Off in _Pdeque.
 /// </summary>
-internal static unsafe void dcp(std.so* iterator, ulong _Off, std._Container_base12* _Pdeque)
+internal static unsafe void ConstructDequeIterator(std.so* iterator, ulong _Off, std._Container_base12* _Pdeque)
 {
 	iterator->_Myoff = _Off;
-	bvw(&iterator->_Base, _Pdeque);
+	AttachIteratorBase(&iterator->_Base, _Pdeque);
 }
 
 
-internal static unsafe std.sn* ddb(std.sn* iterator, long _Off)
+internal static unsafe std.sn* AdvanceDequeIterator(std.sn* iterator, long _Off)
 {
 	((std.so*)iterator)->_Myoff += (ulong)_Off;
 	return iterator;
 }
 
 
-internal static unsafe void ddx(std.sr* deque)
+internal static unsafe void InitializeDequeContainer(std.sr* deque)
 {
 	ResetContainerBase((std._Container_base12*)deque);
 	deque->_Map = null;
@@ -957,13 +951,13 @@ internal static unsafe void ddx(std.sr* deque)
 }
 
 
-internal static unsafe void dcx(std.sl* deque)
+internal static unsafe void AllocateDequeProxy(std.sl* deque)
 {
 	ResetContainerProxy((std.ProxyContainerBase*)GetDequeContainerPointer(deque));
 }
 
 
-internal static unsafe void czj(double* _First, double* _Last)
+internal static unsafe void SortDoubles(double* _First, double* _Last)
 {
 	double[] _Values = new double[_Last - _First];
 	System.Runtime.InteropServices.Marshal.Copy((System.IntPtr)_First, _Values, 0, _Values.Length);
@@ -972,27 +966,27 @@ internal static unsafe void czj(double* _First, double* _Last)
 }
 
 
-internal static unsafe void cyr(std.ns* _It, double* _UIt)
+internal static unsafe void AssignDoubleIterator(std.ns* _It, double* _UIt)
 {
 	_It->_Ptr = _UIt;
 }
 
 
-internal static unsafe byte* czp(byte* _First, byte* _Last, byte* _Dest)
+internal static unsafe byte* MoveByteRange(byte* _First, byte* _Last, byte* _Dest)
 {
 	MoveBytes((sbyte*)_Dest, (sbyte*)_First, (ulong)(_Last - _First));
 	return _Dest + (_Last - _First);
 }
 
 
-internal static unsafe double* dag(double* _First, double* _Last, double* _Dest)
+internal static unsafe double* MoveDoubleRange(double* _First, double* _Last, double* _Dest)
 {
 	MoveBytes((sbyte*)_Dest, (sbyte*)_First, (ulong)((byte*)_Last - (byte*)_First));
 	return _Dest + (_Last - _First);
 }
 
 
-internal static unsafe std.exception_ptr** dem(std.exception_ptr** _First, std.exception_ptr** _Last, std.exception_ptr** _Dest)
+internal static unsafe std.exception_ptr** MoveExceptionPtrRange(std.exception_ptr** _First, std.exception_ptr** _Last, std.exception_ptr** _Dest)
 {
 	MoveBytes((sbyte*)_Dest, (sbyte*)_First, (ulong)((byte*)_Last - (byte*)_First));
 	return _Dest + (_Last - _First);
@@ -1004,12 +998,11 @@ internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
 
 internal static __scrt_native_startup_state __scrt_current_native_startup_state;
 
-// bro: per-process start-up done. bru: native start-up done. brr: the native runtime was
-// started here, so ExitModuleDomain shuts it down.
-internal static bool bro, bru, brr, brm, brs;
+// NativeStartedHere: the native runtime was started here, so ExitModuleDomain shuts it down.
+internal static bool PerProcessStarted, NativeStarted, NativeStartedHere, ManagedStartupFlag, StartupFlag;
 
-// brq: start-up finished in this domain. brh: set by the first unload. brp: users of the module.
-internal static int brq, brh, brp;
+// DomainStarted: start-up finished in this domain. UnloadStarted: set by the first unload.
+internal static int DomainStarted, UnloadStarted, ModuleUsers;
 
 internal static d.Progress brt, brj, brv, brl;
 
@@ -1021,12 +1014,12 @@ static unsafe Module1()
 	d.LanguageSupport support = default;
 	try
 	{
-		System.Threading.Interlocked.Increment(ref brp);
+		System.Threading.Interlocked.Increment(ref ModuleUsers);
 		// True while the default domain's per-process or native start-up is still to run.
 		if (IsNativeStartupComplete())
 			OnDefaultAppDomainLoadFailed(&support);
 		RegisterUnloadEvents(&support);
-		brq = 1;
+		DomainStarted = 1;
 	}
 	catch (System.Exception innerException)
 	{
@@ -1043,13 +1036,13 @@ static unsafe Module1()
 
 // This module has a per-process part and a native part (the GalberioNET C runtime that
 // _cexit shuts down), so both start-up steps apply.
-internal static bool dew()
+internal static bool HasPerProcessStartup()
 {
 	return true;
 }
 
 
-internal static bool dex()
+internal static bool HasNativeStartup()
 {
 	return true;
 }
@@ -1057,25 +1050,25 @@ internal static bool dex()
 
 // Runs the default domain's start-up. The native runtime counts as started here only when
 // nothing else started it, and only then does ExitModuleDomain run _cexit.
-internal static void dfa()
+internal static void InitializeDefaultDomain()
 {
-	if (dex() && !bru)
+	if (HasNativeStartup() && !NativeStarted)
 	{
 		if (__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
 		{
 			__scrt_current_native_startup_state = __scrt_native_startup_state.initialized;
-			brr = true;
+			NativeStartedHere = true;
 		}
-		bru = true;
+		NativeStarted = true;
 	}
-	if (dew())
-		bro = true;
+	if (HasPerProcessStartup())
+		PerProcessStarted = true;
 }
 
 
 // The last user is gone: the default domain's part is shut down.
 [System.Security.SecurityCritical]
-internal static unsafe void dfr()
+internal static unsafe void ShutdownDefaultDomain()
 {
 	ExitModuleDomain(null);
 }
