@@ -23,7 +23,7 @@ namespace Galberio.Tests
             for (int i = 0; i < 6; i++)
                 Assert.Equal(i + 1, ((long*)v._Myfirst)[2 * i]);
             Assert.Equal(7, rep->_Uses);
-            Module1.ClearHv(&v);
+            Module1.ClearFrames(&v);
             Assert.True(v._Myfirst == null && v._Mylast == null && v._Myend == null);
             Assert.Equal(1, rep->_Uses);
             Module1.delete(rep, 24);
@@ -40,12 +40,12 @@ namespace Galberio.Tests
                     settings[b] = (byte)(i * 7 + b);
                 Module1.InsertSettings(&v, (Galberio.Settings*)settings);
             }
-            Assert.Equal(3UL, Module1.CountHwElements(&v));
+            Assert.Equal(3UL, Module1.CountSettings(&v));
             for (int i = 0; i < 3; i++)
                 for (int b = 0; b < 112; b++)
                     Assert.Equal((byte)(i * 7 + b), ((byte*)v._Myfirst)[i * 112 + b]);
-            Module1.ClearHw(&v);
-            Assert.Equal(0UL, Module1.CountHwElements(&v));
+            Module1.ClearSettings(&v);
+            Assert.Equal(0UL, Module1.CountSettings(&v));
         }
 
         [Fact]

@@ -607,13 +607,13 @@ internal static unsafe void ReleaseFrameCallbackProxy(Galberio.NET.FrameCallback
 }
 
 
-internal static unsafe void ReleaseHpStorage(std.ProxyStorage* a)
+internal static unsafe void ReleaseProxyStorage(std.ProxyStorage* a)
 {
-	ReleaseIlStorage((std.ProxyStorageBase*)a);
+	ReleaseProxyStorageBase((std.ProxyStorageBase*)a);
 }
 
 
-internal static unsafe void ReleaseHqIterator(std.KeyIterator* a)
+internal static unsafe void ReleaseKeyIterator(std.KeyIterator* a)
 {
 	DestroyIteratorBase((std._Iterator_base12*)a);
 }
@@ -699,7 +699,7 @@ internal static unsafe void* DeleteCalibrationOutput(Galberio.HandEye.Calibratio
 /// </summary>
 internal static unsafe Galberio.Frame* InsertFrame(FrameVector* a, Galberio.Frame* b)
 {
-	if (IsHvNonEmpty(a))
+	if (HasFrameCapacity(a))
 	{
 		return EmplaceFrame(a, GetFrameValue(b));
 	}
@@ -716,7 +716,7 @@ internal static unsafe Galberio.Frame* EmplaceFrame(FrameVector* a, Galberio.Fra
 {
 	var _Val = GetFrameValue(b);
 	var _Target = GetFramePointer(*FrameVectorLastSlot((std.FrameVectorStorage*)a));
-	PlaceFrameCopy(GetIiProxy((std.FrameVectorStorage*)a), _Target, _Val);
+	PlaceFrameCopy(GetFrameVectorAllocator((std.FrameVectorStorage*)a), _Target, _Val);
 	var _Last = *(long*)FrameVectorLastSlot((std.FrameVectorStorage*)a);
 	var _First = *(long*)FrameVectorLastSlot((std.FrameVectorStorage*)a);
 	OrphanFrameRange(a, _First, _Last);
@@ -729,7 +729,7 @@ internal static unsafe Galberio.Frame* EmplaceFrame(FrameVector* a, Galberio.Fra
 
 internal static unsafe Galberio.Settings* InsertSettings(SettingsVector* a, Galberio.Settings* b)
 {
-	if (IsHwNonEmpty(a))
+	if (HasSettingsCapacity(a))
 	{
 		return EmplaceSettings(a, ForwardSettingsPointer(b));
 	}
@@ -743,7 +743,7 @@ internal static unsafe Galberio.Settings* EmplaceSettings(SettingsVector* a, Gal
 {
 	var _Val = ForwardSettingsPointer(b);
 	var _Target = GetSettingsPointer(*SettingsVectorLastSlot((std.SettingsVectorStorage*)a));
-	PlaceSettingsCopy(GetIgProxy((std.SettingsVectorStorage*)a), _Target, _Val);
+	PlaceSettingsCopy(GetSettingsVectorAllocator((std.SettingsVectorStorage*)a), _Target, _Val);
 	var _Last = *(long*)SettingsVectorLastSlot((std.SettingsVectorStorage*)a);
 	var _First = *(long*)SettingsVectorLastSlot((std.SettingsVectorStorage*)a);
 	OrphanSettingsRange(a, _First, _Last);
@@ -785,9 +785,9 @@ internal static unsafe void ReleaseIaIterator(std.ValueIteratorBase* a)
 }
 
 
-internal static unsafe void ReleaseIbContainer(std.ProxyContainer* a)
+internal static unsafe void ReleaseProxyContainer(std.ProxyContainer* a)
 {
-	ReleaseIeIterator((std.ProxyContainerBase*)a);
+	ReleaseProxyContainerBase((std.ProxyContainerBase*)a);
 }
 
 
@@ -852,13 +852,13 @@ internal static unsafe ProgressCallbackHandle* AllocateProgressHandle(ProgressCa
 }
 
 
-internal static unsafe void ReleaseIeIterator(std.ProxyContainerBase* a)
+internal static unsafe void ReleaseProxyContainerBase(std.ProxyContainerBase* a)
 {
 	ReleaseContainerProxy(a);
 }
 
 
-internal static unsafe std.ProxyContainer* ResetIbContainer(std.ProxyContainer* a)
+internal static unsafe std.ProxyContainer* ResetProxyContainer(std.ProxyContainer* a)
 {
 	ResetContainerProxy((std.ProxyContainerBase*)a);
 	return a;
@@ -872,20 +872,20 @@ internal static unsafe bool IsIaDifferent(std.ValueIteratorBase* a, std.ValueIte
 }
 
 
-internal static unsafe std.SettingsAllocator* GetIgProxy(std.SettingsVectorStorage* a)
+internal static unsafe std.SettingsAllocator* GetSettingsVectorAllocator(std.SettingsVectorStorage* a)
 {
 	return GetSettingsAllocator((std.SettingsVectorValue*)a);
 }
 
 
-internal static unsafe std.FrameAllocator* GetIiProxy(std.FrameVectorStorage* a)
+internal static unsafe std.FrameAllocator* GetFrameVectorAllocator(std.FrameVectorStorage* a)
 {
 	return GetFrameAllocator((std.FrameVectorValue*)a);
 }
 
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool IsHvNonEmpty(FrameVector* a)
+internal static unsafe bool HasFrameCapacity(FrameVector* a)
 {
 	// True when the end of storage differs from the last used slot, i.e. there is room for one
 	// more element without reallocating.
@@ -893,7 +893,7 @@ internal static unsafe bool IsHvNonEmpty(FrameVector* a)
 }
 
 
-internal static unsafe FrameVector* ClearHv(FrameVector* a)
+internal static unsafe FrameVector* ClearFrames(FrameVector* a)
 {
 	ClearFrameVectorStorage((std.FrameVectorStorage*)a);
 	return a;
@@ -901,20 +901,20 @@ internal static unsafe FrameVector* ClearHv(FrameVector* a)
 
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool IsHwNonEmpty(SettingsVector* a)
+internal static unsafe bool HasSettingsCapacity(SettingsVector* a)
 {
 	return *(long*)SettingsVectorMyEnd((std.SettingsVectorStorage*)a) != *(long*)SettingsVectorLastSlot((std.SettingsVectorStorage*)a);
 }
 
 
-internal static unsafe ulong CountHwElements(SettingsVector* a)
+internal static unsafe ulong CountSettings(SettingsVector* a)
 {
 	// Byte span divided by the 112-byte element size: 336 bytes give 3 elements.
 	return (ulong)((*(long*)SettingsVectorLastSlot((std.SettingsVectorStorage*)a) - *(long*)SettingsVectorMyFirst((std.SettingsVectorStorage*)a)) / 112);
 }
 
 
-internal static unsafe SettingsVector* ClearHw(SettingsVector* a)
+internal static unsafe SettingsVector* ClearSettings(SettingsVector* a)
 {
 	ClearSettingsVectorStorage((std.SettingsVectorStorage*)a);
 	return a;
@@ -969,13 +969,13 @@ internal static unsafe ulong CountCalibrationResiduals(CalibrationResidualVector
 
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool IsHqDifferent(std.KeyIterator* a, std.KeyIterator* _Right)
+internal static unsafe bool AreKeyIteratorsDifferent(std.KeyIterator* a, std.KeyIterator* _Right)
 {
 	return !AreKeyIteratorsEqual(a, _Right);
 }
 
 
-internal static unsafe void ReleaseIlStorage(std.ProxyStorageBase* a)
+internal static unsafe void ReleaseProxyStorageBase(std.ProxyStorageBase* a)
 {
 	DestroyProxyStorage(a);
 }

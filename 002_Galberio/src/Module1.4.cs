@@ -339,7 +339,7 @@ internal static unsafe void* FrameVectorMyEnd(std.FrameVectorStorage* a)
 
 internal static unsafe Galberio.Frame* EmplaceFrameReallocate(FrameVector* a, long _Whereptr, Galberio.Frame* _Val)
 {
-	return EmplaceReallocate((byte**)a, 16, _Whereptr, _Val, GetIiProxy((std.FrameVectorStorage*)a), &PlaceFrameCopy);
+	return EmplaceReallocate((byte**)a, 16, _Whereptr, _Val, GetFrameVectorAllocator((std.FrameVectorStorage*)a), &PlaceFrameCopy);
 }
 
 
@@ -357,7 +357,7 @@ internal static unsafe void OrphanFrameRange(FrameVector* a, long _First, long _
 
 internal static unsafe void ClearFrameVectorStorage(std.FrameVectorStorage* a)
 {
-	ClearVectorStorage<Galberio.Frame, std.ij>((byte**)a, 16, (std.ij*)GetIiProxy(a), &DeleteFrameBuffer);
+	ClearVectorStorage<Galberio.Frame, std.ij>((byte**)a, 16, (std.ij*)GetFrameVectorAllocator(a), &DeleteFrameBuffer);
 }
 
 
@@ -399,7 +399,7 @@ internal static unsafe void* SettingsVectorMyFirst(std.SettingsVectorStorage* a)
 
 internal static unsafe Galberio.Settings* EmplaceSettingsReallocate(SettingsVector* a, long _Whereptr, Galberio.Settings* _Val)
 {
-	return EmplaceReallocate((byte**)a, 112, _Whereptr, _Val, GetIgProxy((std.SettingsVectorStorage*)a), &PlaceSettingsCopy);
+	return EmplaceReallocate((byte**)a, 112, _Whereptr, _Val, GetSettingsVectorAllocator((std.SettingsVectorStorage*)a), &PlaceSettingsCopy);
 }
 
 
@@ -421,7 +421,7 @@ internal static unsafe void OrphanSettingsRange(SettingsVector* a, long _First, 
 
 internal static unsafe void ClearSettingsVectorStorage(std.SettingsVectorStorage* a)
 {
-	ClearVectorStorage<Galberio.Settings, std.ih>((byte**)a, 112, (std.ih*)GetIgProxy(a), &DeleteSettingsBuffer);
+	ClearVectorStorage<Galberio.Settings, std.ih>((byte**)a, 112, (std.ih*)GetSettingsVectorAllocator(a), &DeleteSettingsBuffer);
 }
 
 
