@@ -45,7 +45,7 @@ internal static unsafe void DestroyNativeString(std.StdString* a)
 {
 	if (a->_Ptr != null)
 	{
-		delete((void*)a->_Ptr, a->_Myres + 1);
+		delete(a->_Ptr, a->_Myres + 1);
 	}
 	a->_Ptr = null;
 	a->_Mysize = 0;
@@ -82,7 +82,7 @@ internal static unsafe void DestroyCalibrationOutput(Galberio.HandEye.Calibratio
 	var _Residuals = (std.CalibrationResidualVectorStorage*)&a->_Residuals;
 	if (_Residuals->_Myfirst != null)
 	{
-		delete((void*)_Residuals->_Myfirst, (ulong)((byte*)_Residuals->_Myend - (byte*)_Residuals->_Myfirst));
+		delete(_Residuals->_Myfirst, (ulong)((byte*)_Residuals->_Myend - (byte*)_Residuals->_Myfirst));
 	}
 	_Residuals->_Myfirst = _Residuals->_Mylast = _Residuals->_Myend = null;
 }
@@ -269,7 +269,7 @@ internal static unsafe void ReleaseSharedCount(std._Ref_count_base** _Rep)
 	if (_Count != null && Interlocked.Decrement(ref _Count->_Uses) == 0)
 	{
 		delete(_Count->_Block, _Count->_Bytes);
-		delete((void*)_Count, 24);
+		delete(_Count, 24);
 	}
 	*_Rep = null;
 }
@@ -372,10 +372,7 @@ internal static unsafe std.FrameAllocator* GetFrameAllocator(std.FrameVectorValu
 
 internal static unsafe Galberio.Settings* ForwardSettingsPointer(Galberio.Settings* _Arg)
 {
-	Galberio.Settings* _Result;
-
-	_Result = _Arg;
-	return (_Result);
+	return _Arg;
 }
 
 
@@ -409,7 +406,7 @@ internal static unsafe Galberio.Settings* EmplaceSettingsReallocate(SettingsVect
 /// </summary>
 internal static unsafe void PlaceSettingsCopy(std.SettingsAllocator* allocator, Galberio.Settings* _Ptr, Galberio.Settings* _Val)
 {
-	CopyBytes((sbyte*)PlacementNew(112, (void*)_Ptr), (sbyte*)_Val, 112);
+	CopyBytes((sbyte*)PlacementNew(112, _Ptr), (sbyte*)_Val, 112);
 }
 
 
@@ -688,7 +685,7 @@ internal static unsafe void FreeContainerProxy(std._Container_base12* a)
 		{
 			ResetIteratorBase(_Iter);
 		}
-		delete((void*)a->_Myproxy, 16);
+		delete(a->_Myproxy, 16);
 		a->_Myproxy = null;
 	}
 }

@@ -49,7 +49,7 @@ namespace msclr
                 // without freeing twice.
                 if (_ptr != null)
                 {
-                    Module1.DeleteArray((void*)_ptr);
+                    Module1.DeleteArray(_ptr);
                     _ptr = null;
                 }
             }

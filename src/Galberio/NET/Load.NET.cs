@@ -22,7 +22,7 @@ namespace Galberio.NET
 			// Clearing the field makes a second Dispose a no-op.
 			if (m_duration != null)
 			{
-				Module1.delete((void*)m_duration, (ulong)sizeof(std.chrono.duration_long_long));
+				Module1.delete(m_duration, (ulong)sizeof(std.chrono.duration_long_long));
 				m_duration = null;
 			}
 		}
